@@ -115,7 +115,8 @@ public class CalnedorSerialPort
             serialPort.NewLine = "\r\n";
             serialPort.RtsEnable = true;
             serialPort.DtrEnable = true;
-            serialPort.DiscardNull = true;
+            // Mono does not implement DiscardNull and throws; the port works without it.
+            try { serialPort.DiscardNull = true; } catch (NotImplementedException) { }
 
             return true;
         }

@@ -15,7 +15,7 @@ public delegate void SerialPort_DataReceived(object sender, System.IO.Ports.Seri
 namespace Torvanor.ManageTool
 {
 	public delegate void DelSendCommand(object obCommand);
-    public delegate void DelAddProsessInfo(object obContent);
+    public delegate void DelAddProsessInfo(string id, string text, CommandStatus status);
 
 	public enum CommandType
 	{

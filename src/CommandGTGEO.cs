@@ -1,7 +1,5 @@
 using Torvanor;
-using Torvanor.Extension;
 using Torvanor.ManageTool;
-using Torvanor.ManageTool.Protocols;
 using BSE.Windows.Forms;
 using System.IO.Ports;
 using System.Resources;

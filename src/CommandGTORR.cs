@@ -2,6 +2,7 @@ namespace Torvanor.ManageTool
 {
     public class CommandGTORR
     {
+        public enum fields { Command = 2, Mask = 3 }
         public string Command
         {
             get

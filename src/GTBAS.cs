@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Torvanor.Common;
 using Torvanor.Windows.Forms;
-using Torvanor.ManageTool.Functions;
 using System.Linq;
 
 namespace Torvanor.ManageTool

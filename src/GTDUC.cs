@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Management;
 
-using Torvanor.Winform;
 
 namespace Torvanor.ManageTool
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Torvanor.Protocol;
 using System.Windows.Forms;
 using Torvanor.Windows.Forms;
 

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Text;
 
+namespace CalnedorLog {
 internal class LogWriter {
 	/// <summary>
 	/// Resolved once, when the type is first used; later changes to the working directory do not
@@ -25,4 +26,5 @@ internal class LogWriter {
 	public static void WriteSystemLog(Exception ex) {
 		WriteSystemLog(DateTime.Now.ToString() + ":    " + ex.GetType() + "\n\n" + ex.Message + "\n\n" + ex.StackTrace);
 	}
+}
 }
