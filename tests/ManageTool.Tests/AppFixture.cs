@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using Torvanor.ManageTool;
@@ -55,14 +56,9 @@ namespace ManageTool.Tests
             Assert.Null(failure);
         }
 
-        private static string FindRoot()
+        private static string FindRoot([CallerFilePath] string file = "")
         {
-            string d = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(d, "ManageTool.slnx")))
-            {
-                d = Path.GetDirectoryName(d);
-            }
-            return d;
+            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));
         }
 
         /// <summary>
