@@ -259,10 +259,9 @@ public class CalnedorSerialPort
 
         try
         {
-            // Query's sleep between polls gives the device time to answer, so a poll must not
-            // wait for data. Mono's ReadExisting waits for ReadTimeout (infinite by default) even
-            // with nothing buffered, which hung the tool on a silent device instead of ending in
-            // Timeout; it is therefore called only when bytes are waiting.
+            // ReadExisting does not wait for data; Query's sleep between polls gives the device
+            // time to answer. Mono's ReadExisting waits when nothing is buffered, so it is called
+            // only when bytes are waiting.
             if (serialPort.BytesToRead == 0)
             {
                 return "";

@@ -29,7 +29,7 @@ namespace Torvanor.ManageTool
         /// <summary>
         /// Shows the values of data in the controls. Combo boxes use index = value.
         /// </summary>
-        public void SetGuideData(FastSettingGuideData data)
+        private void SetGuideData(FastSettingGuideData data)
         {
             TB_APN.Text = data.APN;
             TB_Username.Text = data.Username;
@@ -53,7 +53,7 @@ namespace Torvanor.ManageTool
         /// <summary>
         /// Collects the values of the controls, as they are.
         /// </summary>
-        public FastSettingGuideData GetGuideData()
+        private FastSettingGuideData GetGuideData()
         {
             FastSettingGuideData data = new FastSettingGuideData();
             data.APN = TB_APN.Text;
@@ -81,7 +81,7 @@ namespace Torvanor.ManageTool
         /// of those commands keeps its class default. CheckInterval has no command field and is
         /// not sent. Each command is a complex command, as a single-entry page's Send queues it.
         /// </summary>
-        public static object[] BuildCommandSet(FastSettingGuideData data)
+        private static object[] BuildCommandSet(FastSettingGuideData data)
         {
             CommandGTBSI bsi = new CommandGTBSI();
             bsi.APN = data.APN;
@@ -128,27 +128,12 @@ namespace Torvanor.ManageTool
         /// </summary>
         public void AddProsessInfo(string id, string text, CommandStatus status)
         {
-            try
+            if (this.InvokeRequired)
             {
-                if (this.IsDisposed || this.Disposing)
-                {
-                    return;
-                }
-                if (this.InvokeRequired)
-                {
-                    this.Invoke(new DelAddProsessInfo(this.AddProsessInfo), new object[] { id, text, status });
-                    return;
-                }
-                UpdateProgressRow(id, text, status.ToString());
+                this.Invoke(new DelAddProsessInfo(this.AddProsessInfo), new object[] { id, text, status });
+                return;
             }
-            catch (ObjectDisposedException)
-            {
-                // Closed while the worker was still reporting.
-            }
-            catch (InvalidOperationException)
-            {
-                // The window handle is gone.
-            }
+            UpdateProgressRow(id, text, status.ToString());
         }
 
         private void UpdateProgressRow(string id, string text, string status)
@@ -201,14 +186,7 @@ namespace Torvanor.ManageTool
                 LV_Progress.Items.Add(row);
                 row.EnsureVisible();
             }
-            try
-            {
-                handler(commandSet);
-            }
-            catch (Exception ex)
-            {
-                Program.WriteSystemLog(ex);
-            }
+            handler(commandSet);
         }
 
         private void CB_NetworkMode_SelectedIndexChanged(object sender, EventArgs e)

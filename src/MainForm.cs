@@ -2554,10 +2554,8 @@ namespace Torvanor.ManageTool
                 if (LV_ATLog.Items.Count > 0)
                 {
                     ListViewItem item = LV_ATLog.Items[LV_ATLog.Items.Count - 1];
-                    // Repeated calls for the same command update its time and result in place;
-                    // any other command gets a new row. The row's Tag is compared, not its ID:
-                    // Clear Queue numbers on from the row count, so after a deletion a new command
-                    // can reuse the ID of the last row, and must not overwrite that row.
+                    // A new row is added only when the last row holds another command. Repeated
+                    // calls for the same command update its time and result in place.
                     if (item.Tag != atc)
                     {//两条命令的索引不同，则任务不同
                         ListViewItem item1 = new ListViewItem(new String[] { s1, s2, s3, s4 });

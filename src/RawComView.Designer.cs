@@ -13,7 +13,6 @@ namespace Torvanor.ManageTool
         private System.Windows.Forms.Panel panelSend;
         private System.Windows.Forms.TextBox TB_SendText;
         private System.Windows.Forms.Button BTN_Send;
-        private System.Windows.Forms.Button BTN_Clear;
 
         #endregion
 
@@ -39,7 +38,6 @@ namespace Torvanor.ManageTool
             this.panelSend = new System.Windows.Forms.Panel();
             this.TB_SendText = new System.Windows.Forms.TextBox();
             this.BTN_Send = new System.Windows.Forms.Button();
-            this.BTN_Clear = new System.Windows.Forms.Button();
             this.panelSend.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -62,7 +60,6 @@ namespace Torvanor.ManageTool
             // 
             this.panelSend.Controls.Add(this.TB_SendText);
             this.panelSend.Controls.Add(this.BTN_Send);
-            this.panelSend.Controls.Add(this.BTN_Clear);
             this.panelSend.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelSend.Location = new System.Drawing.Point(0, 377);
             this.panelSend.Name = "panelSend";
@@ -90,18 +87,6 @@ namespace Torvanor.ManageTool
             this.BTN_Send.Text = "Send";
             this.BTN_Send.UseVisualStyleBackColor = true;
             this.BTN_Send.Click += new System.EventHandler(this.BTN_Send_Click);
-            // 
-            // BTN_Clear
-            // 
-            this.BTN_Clear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.BTN_Clear.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BTN_Clear.Location = new System.Drawing.Point(551, 6);
-            this.BTN_Clear.Name = "BTN_Clear";
-            this.BTN_Clear.Size = new System.Drawing.Size(75, 25);
-            this.BTN_Clear.TabIndex = 2;
-            this.BTN_Clear.Text = "Clear";
-            this.BTN_Clear.UseVisualStyleBackColor = true;
-            this.BTN_Clear.Click += new System.EventHandler(this.BTN_Clear_Click);
             // 
             // RawComView
             // 

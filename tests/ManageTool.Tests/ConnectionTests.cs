@@ -375,7 +375,7 @@ namespace ManageTool.Tests
                 app.Click("TSB_ShowRawView_Click");
                 app.Ui(() =>
                 {
-                    ((Button)AppFixture.Field(app.Form.rcvForm, "BTN_Clear")).PerformClick();
+                    raw.Clear();
                     ((TextBox)AppFixture.Field(app.Form.rcvForm, "TB_SendText")).Text = "AT+EGMR=0,7";
                     ((Button)AppFixture.Field(app.Form.rcvForm, "BTN_Send")).PerformClick();
                 });
