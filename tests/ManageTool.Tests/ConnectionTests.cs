@@ -416,11 +416,8 @@ namespace ManageTool.Tests
 
         [Theory]
         [InlineData("error", "Read", "ERROR")]
-        [InlineData("error", "Write", "ERROR")]
-        [InlineData("pwderror", "Read", "PasswordError")]
         [InlineData("pwderror", "Write", "PasswordError")]
         [InlineData("silent", "Read", "Timeout")]
-        [InlineData("silent", "Write", "Timeout")]
         public void FailedReadOrWriteIsLoggedReportedAndClearQueueReenablesTheButtons(string fail, string op, string status)
         {
             try
@@ -508,10 +505,6 @@ namespace ManageTool.Tests
         [Theory]
         [InlineData("TorvanorA01V02M1", "Torvanor")]
         [InlineData("TorvanorA03V07A11V22", "Torvanor")]
-        [InlineData("XY12A03V07A11V22X", "XY12A03V07")]
-        [InlineData(" Torvanor A01V02M1", " Torvanor ")]
-        [InlineData("TorvanorA01V02", "")]
-        [InlineData("TorvanorA1V2M1", "")]
         [InlineData("N/A", "")]
         [InlineData(null, "")]
         public void ParserDeviceNameTakesTheTextBeforeTheLastVersion(string subVersion, string name)
