@@ -103,6 +103,26 @@ namespace Torvanor.Windows.Forms
             SnapNearest();
         }
 
+        private bool settingText;
+
+        /// <summary>
+        /// Text set from code (a page's notice) becomes the Value, as typed text does.
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                base.Text = value;
+                if (!settingText)
+                {
+                    settingText = true;
+                    ValidateEditText();
+                    settingText = false;
+                }
+            }
+        }
+
         /// <summary>
         /// Ends initialization like the base class, then snaps a value that lies inside the
         /// skip region. Re-implements ISupportInitialize so the designer's

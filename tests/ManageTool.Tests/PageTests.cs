@@ -444,13 +444,11 @@ namespace ManageTool.Tests
                         Set(at(n[0]), n[1]);
                     }
                 });
-                // A notice sets the receiving control's Text (Mono leaves a NumericUpDown's Value
-                // behind, so its Text is what the page shows).
-                Assert.Equal(notices.Select(n => n[1]), app.Ui(() => notices.Select(n => at(n[2]) is NumericUpDown ? at(n[2]).Text : Get(at(n[2]))).ToArray()));
+                Assert.Equal(notices.Select(n => n[1]), app.Ui(() => notices.Select(n => Get(at(n[2]))).ToArray()));
                 Assert.Contains(",notice.apn,noticeuser,", app.Ui(() => app.Page("GTQSS").Command_List[0]));
                 Assert.Contains(",5550199,", app.Ui(() => app.Page("GTQSS").Command_List[0]));
                 Assert.Contains(",notice.apn,noticeuser,", app.Ui(() => app.Page("GTBSI").Command_List[0]));
-                Assert.Contains(",5,192.0.2.7,", app.Ui(() => app.Page("GTSRI").Command_List[0]));
+                Assert.Contains(",5,192.0.2.7,7007,", app.Ui(() => app.Page("GTSRI").Command_List[0]));
             }
             finally
             {
