@@ -342,9 +342,21 @@ namespace ManageTool.Tests
                 MaxSpeed = 77;
                 app.Ui(() => Zone(2).Value = 300);
                 string geo2 = app.Page("GTGEO").Command_List[2];
+                app.Ui(() =>
+                {
+                    Control<TextBox>("GTBSI", "TB_GTBSI_APN").Text = "saved.apn";
+                    Control<NumericUpDown>("GTCMD", "NUD_GTCMD_StoredCMDID").Value = 3;
+                    Control<TextBox>("GTCMD", "TB_GTCMD_CommandString").Text = "AT+GTRTO";
+                });
+                string cmd3 = app.Page("GTCMD").UpdatedCommand_List[3];
                 SaveAll(In("b.gv500"));
                 MaxSpeed = 5;
                 app.Ui(() => Zone(2).Value = 60);
+                app.Ui(() =>
+                {
+                    Control<TextBox>("GTBSI", "TB_GTBSI_APN").Text = "other.apn";
+                    Control<TextBox>("GTCMD", "TB_GTCMD_CommandString").Text = "AT+GTFRI";
+                });
                 app.Ui(() => Get<ToolStripItem>(app.Form, "TSSB_ExecuteAll").Enabled = false);
 
                 Loaded(In("b.gv500"));
@@ -352,6 +364,8 @@ namespace ManageTool.Tests
                 Assert.Equal(77, MaxSpeed);
                 Assert.Equal(300, app.Ui(() => Zone(2).Value));
                 Assert.Equal(geo2, app.Page("GTGEO").UpdatedCommand_List[2]);
+                Assert.Equal("saved.apn", app.Ui(() => Control<TextBox>("GTBSI", "TB_GTBSI_APN").Text));
+                Assert.Equal(cmd3, app.Page("GTCMD").UpdatedCommand_List[3]);
                 Assert.True(app.Ui(() => Get<ToolStripItem>(app.Form, "TSSB_ExecuteAll").Enabled));
 
                 int before = app.Log().Length;
