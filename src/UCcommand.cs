@@ -45,11 +45,6 @@ namespace Torvanor.ManageTool
         /// </summary>
         private readonly List<Control> loadedControls = new List<Control>();
 
-        /// <summary>Controls whose events BindEvent has already hooked, so none is hooked twice.</summary>
-        private readonly HashSet<Control> boundControls = new HashSet<Control>();
-
-        private bool controlsLoaded;
-
         public UCcommand()
         {
             InitializeComponent();
@@ -145,7 +140,6 @@ namespace Torvanor.ManageTool
             {
                 return;
             }
-            controlsLoaded = true;
             foreach (Control c in parent.Controls)
             {
                 if (IsInputControl(c))
@@ -155,10 +149,7 @@ namespace Torvanor.ManageTool
                     {
                         continue;
                     }
-                    if (!loadedControls.Contains(c))
-                    {
-                        loadedControls.Add(c);
-                    }
+                    loadedControls.Add(c);
                     string key = GetControlKey(c.Name);
                     if (!string.IsNullOrEmpty(key) && !ControlToolTips.ContainsKey(key))
                     {
@@ -193,22 +184,12 @@ namespace Torvanor.ManageTool
         /// TextBox.TextChanged, ComboBox.SelectedIndexChanged, CheckBox.CheckedChanged and
         /// AdvanceNumericUpDown.ValueChanged go to <see cref="CommandTextChanged"/>;
         /// AdvanceCheckedListBox.ItemCheck goes to <see cref="CommandItemChanged"/> (that control
-        /// already shows the pending state while ItemCheck runs). Each control is hooked once.
+        /// already shows the pending state while ItemCheck runs).
         /// </summary>
         protected void BindEvent()
         {
-            if (!controlsLoaded)
-            {
-                LoadControls(this);
-            }
             foreach (Control c in loadedControls)
             {
-                if (boundControls.Contains(c))
-                {
-                    continue;
-                }
-                boundControls.Add(c);
-
                 if (c is global::Torvanor.Windows.Forms.AdvanceCheckedListBox)
                 {
                     ((global::Torvanor.Windows.Forms.AdvanceCheckedListBox)c).ItemCheck += new ItemCheckEventHandler(this.OnControlItemCheck);
