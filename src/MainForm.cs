@@ -566,7 +566,11 @@ namespace Torvanor.ManageTool
         }
         private void MainForm_Shown(object sender, EventArgs e)
         {
-
+            // Mono still raises Shown for a form closed during Load (Cancel in the dialog).
+            if (this.IsDisposed)
+            {
+                return;
+            }
 
             // The wizard runs before the navigation pane is filtered by protocol version.
             OpenQuickSettingWizard(true);
