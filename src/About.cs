@@ -21,14 +21,6 @@ namespace Torvanor.ManageTool
             this.Text = "About " + Program.SOFTWARE_NAME;
             LB_SoftwareName.Text = Program.SOFTWARE_NAME;
 
-            // Device_ProtocolVer is only ever reset to "N/A"; the version actually in use is
-            // DeviceProtocolVersion.
-            string protocol = Program.Device_ProtocolVer;
-            if (string.IsNullOrEmpty(protocol) || protocol == "N/A")
-            {
-                protocol = Program.DeviceProtocolVersion;
-            }
-
             StringBuilder sb = new StringBuilder();
             sb.AppendLine(string.Format("Software: {0}", Program.SOFTWARE_NAME));
             sb.AppendLine(string.Format("Software Version: R{0}", Program.SOFTWARE_VER));
@@ -40,7 +32,7 @@ namespace Torvanor.ManageTool
             sb.AppendLine(string.Format("Sub Version: {0}", Program.Device_SubVersion));
             sb.AppendLine(string.Format("Model Info: {0}", Program.Device_MInfo));
             sb.AppendLine(string.Format("Firmware Version: A{0} V{1}", Program.Device_AVer, Program.Device_VVer));
-            sb.AppendLine(string.Format("Protocol Version: {0}", protocol));
+            sb.AppendLine(string.Format("Protocol Version: {0}", Program.Device_ProtocolVer));
             sb.AppendLine(string.Format("MCU Version: {0}", Program.SOFTWARE_MCURVer));
             sb.AppendLine(string.Format("Hardware Version: {0}", Program.SOFTWARE_HWVer));
             sb.Append(string.Format("BLE Version: {0}", Program.SOFTWARE_BLEVer));

@@ -2031,6 +2031,7 @@ namespace Torvanor.ManageTool
                                         // version this tool supports. UpdateCurrentStatusInner
                                         // compares the two.
                                         string sDeviceProVer = sp.Split(new char[] {':'})[1].Trim();
+                                        Program.Device_ProtocolVer = sDeviceProVer;
                                         UpdateCurrentStatus("ProtocolVersion", new string[] { sDeviceProVer, Program.SupportProtocolVer });
 
                                     }
