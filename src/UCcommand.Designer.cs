@@ -65,7 +65,7 @@ namespace Torvanor.ManageTool
             this.CG_MainSetting.Location = new System.Drawing.Point(0, 52);
             this.CG_MainSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.CG_MainSetting.Name = "CG_MainSetting";
-            this.CG_MainSetting.Size = new System.Drawing.Size(1110, 163);
+            this.CG_MainSetting.Size = new System.Drawing.Size(1110, 260);
             this.CG_MainSetting.TabIndex = 1;
             this.CG_MainSetting.TabStop = false;
             // 
