@@ -103,6 +103,15 @@ namespace Torvanor.Windows.Forms
             SnapNearest();
         }
 
+        /// <summary>
+        /// Leaving the box takes its typed text as the Value, as on Windows (Mono's base does not).
+        /// </summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            ValidateEditText();
+            base.OnLeave(e);
+        }
+
         private bool settingText;
 
         /// <summary>
