@@ -165,6 +165,12 @@ namespace ManageTool.Tests
             });
         }
 
+        /// <summary>Presses keys on the display with xdotool, e.g. "ctrl+l", as a user would.</summary>
+        public static void Press(params string[] keys)
+        {
+            Process.Start("xdotool", "key " + string.Join(" ", keys)).WaitForExit();
+        }
+
         /// <summary>The operation log's rows: ID, text, send time, result.</summary>
         public string[][] Log()
         {

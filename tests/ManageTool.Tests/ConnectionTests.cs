@@ -159,8 +159,7 @@ namespace ManageTool.Tests
                 Assert.Equal(app.Port + " is Opened, IMEI is " + Imei + ", Protocol Version is 0500, APP Version is A01V02", Status());
                 Assert.Equal("Disconnect to COM", app.Ui(() => Get<ToolStripItem>("TSB_SwitchConnection").Text));
 
-                string about = null;
-                app.Modal<About>("TTSMI_About_Click", f => { about = ((TextBox)AppFixture.Field(f, "TB_Details")).Text; f.Close(); });
+                string about = About();
                 Assert.Contains("Device Name: Torvanor\r\n", about);
                 Assert.Contains("IMEI: " + Imei + "\r\n", about);
                 Assert.Contains("Sub Version: TorvanorA01V02M1\r\n", about);
@@ -236,6 +235,35 @@ namespace ManageTool.Tests
                 app.WaitIdle();
                 Assert.Equal(new[] { "Read GTSPD", "PasswordError" }, new[] { LastRow()[1], LastRow()[3] });
                 app.Click("TSMI_ClearQueue_Click");
+            }
+            finally
+            {
+                RestoreDefaults();
+            }
+        }
+
+        private string About()
+        {
+            string about = null;
+            app.Modal<About>("TTSMI_About_Click", f => { about = ((TextBox)AppFixture.Field(f, "TB_Details")).Text; f.Close(); });
+            return about;
+        }
+
+        [Fact]
+        public void AboutShowsTheConnectedDevicesProtocolVersionBesideTheSupportedOne()
+        {
+            try
+            {
+                foreach (string version in new[] { "0600", "0400" })
+                {
+                    app.StartDevice("--protocol", version);
+                    Connect();
+                    Assert.Contains("Protocol Version: " + version + "\r\n", About());
+                }
+                app.Click("TSB_SwitchConnection_Click");
+                string about = About();
+                Assert.Contains("Supported Protocol Version: 0500\r\n", about);
+                Assert.Contains("\r\nProtocol Version: N/A\r\n", about);
             }
             finally
             {
@@ -372,7 +400,9 @@ namespace ManageTool.Tests
                     Assert.Contains(reply, shown);
                 }
 
-                app.Click("TSB_ShowRawView_Click");
+                // Ctrl+L, registered when the main window is activated, shows the view.
+                AppFixture.Press("ctrl+l");
+                Assert.True(WaitForRawView(true), "Ctrl+L did not show the raw COM view");
                 app.Ui(() =>
                 {
                     raw.Clear();
@@ -406,12 +436,27 @@ namespace ManageTool.Tests
                 Assert.Equal(new[] { "Private Command & LOG Command", "ERROR" }, new[] { LastRow()[1], LastRow()[3] });
                 Assert.Equal(Program.SupportProtocolVer, Program.DeviceProtocolVersion);
                 app.Click("TSMI_ClearQueue_Click");
+
+                // Closing hides the view; Ctrl+L shows it again.
+                app.Ui(() => app.Form.rcvForm.Close());
+                Assert.True(WaitForRawView(false));
+                AppFixture.Press("ctrl+l");
+                Assert.True(WaitForRawView(true), "Ctrl+L did not show the raw COM view again");
             }
             finally
             {
                 app.Ui(() => app.Form.rcvForm.Close());
                 RestoreDefaults();
             }
+        }
+
+        private bool WaitForRawView(bool visible)
+        {
+            for (int i = 0; i < 50 && app.Ui(() => app.Form.rcvForm.Visible) != visible; i++)
+            {
+                Thread.Sleep(100);
+            }
+            return app.Ui(() => app.Form.rcvForm.Visible) == visible;
         }
 
         [Theory]

@@ -549,6 +549,23 @@ namespace ManageTool.Tests
         }
 
         [Fact]
+        public void PagesOfTheBaseGroupHeightHoldEveryMainSettingInsideTheGroup()
+        {
+            foreach (string key in new[] { "GTGAM", "GTSSR" })
+            {
+                app.Open(key);
+                app.Ui(() =>
+                {
+                    CollapsableGroup group = (CollapsableGroup)AppFixture.Field(app.Page(key), "CG_MainSetting");
+                    foreach (Control c in group.Controls)
+                    {
+                        Assert.True(group.ClientRectangle.Contains(c.Bounds), key + " " + c.Name + " " + c.Bounds + " is outside " + group.ClientRectangle);
+                    }
+                });
+            }
+        }
+
+        [Fact]
         public void ListPagesTakeStartAndEndFromTheFirstAndLastFilledSlot()
         {
             string[] uuids = { "", "", "U3", "", "U5", "U6", "", "", "", "" };

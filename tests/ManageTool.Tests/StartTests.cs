@@ -49,6 +49,32 @@ namespace ManageTool.Tests
         }
 
         [Fact]
+        public void ADigitTypedOverTheSelectionIsTakenWhenTheNumberBoxIsLeft()
+        {
+            app.Open("GTTMA");
+            NumericUpDown box = app.Ui(() => (NumericUpDown)AppFixture.Field(app.Page("GTTMA"), "NUD_GTTMA_HourOffset"));
+            decimal before = app.Ui(() => box.Value);
+            try
+            {
+                app.Ui(() =>
+                {
+                    app.Form.Activate();
+                    box.Value = 12;
+                    box.Select();
+                });
+                AppFixture.Press("ctrl+a", "7");
+                app.Ui(() => ((Button)AppFixture.Field(app.Form, "btnExecuteCmd")).Select());
+                app.WaitIdle();
+                Assert.Equal(7, app.Ui(() => box.Value));
+                Assert.Contains(",7,", app.Ui(() => ((TextBox)AppFixture.Field(app.Form, "TB_Command")).Text));
+            }
+            finally
+            {
+                app.Ui(() => box.Value = before);
+            }
+        }
+
+        [Fact]
         public void MenuItemsShowAboutOptionsLogAndRawView()
         {
             string about = null;
