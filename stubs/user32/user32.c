@@ -109,14 +109,14 @@ int RegisterHotKey(void *hwnd, int id, unsigned int modifiers, unsigned int vk)
         return 0;
     struct hotkey k = { 1, (Window)hwnd, id, x_modifiers(modifiers), XKeysymToKeycode(dpy, sym) };
     pthread_mutex_lock(&lock);
-    for (int i = MAX_HOTKEYS - 1; i >= 0; i--)
+    for (int i = 0; i < MAX_HOTKEYS; i++)
     {
         if (hotkeys[i].used && hotkeys[i].code == k.code && hotkeys[i].mods == k.mods)
         {
             pthread_mutex_unlock(&lock);
             return 0;
         }
-        if (!hotkeys[i].used)
+        if (!hotkeys[i].used && free_slot < 0)
             free_slot = i;
     }
     if (free_slot >= 0)

@@ -450,6 +450,7 @@ namespace ManageTool.Tests
             }
         }
 
+        /// <summary>Waits up to five seconds for the raw COM view to be shown or hidden.</summary>
         private bool WaitForRawView(bool visible)
         {
             for (int i = 0; i < 50 && app.Ui(() => app.Form.rcvForm.Visible) != visible; i++)
