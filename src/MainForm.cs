@@ -2341,6 +2341,7 @@ namespace Torvanor.ManageTool
             Panel pl = new Panel();
             pl.Dock = DockStyle.Fill;
             pl.AutoScroll = true;
+            pl.Padding = new Padding(5, 10, 0, 0);
             panel.Controls.Add(pl);
             if (list == null)
                 return;
@@ -2355,7 +2356,9 @@ namespace Torvanor.ManageTool
                     ll.Text = list[s];
                     ll.AutoSize = true;
                     ll.Dock = DockStyle.Top;
-                    ll.Padding = new Padding(5, 10, 0, 0);
+                    // A link's own padding leaves Mono drawing and hit-testing only part of its text,
+                    // so the indent and top gap sit on the panel and a minimum height spaces the links.
+                    ll.MinimumSize = new Size(0, 25);
                     if (!string.IsNullOrEmpty(this.TT_Main.ToolTipTitle))
                     {
                         this.TT_Main.ToolTipTitle = "";

@@ -171,6 +171,12 @@ namespace ManageTool.Tests
             Process.Start("xdotool", "key " + string.Join(" ", keys)).WaitForExit();
         }
 
+        /// <summary>Clicks the left mouse button at a point of the display with xdotool.</summary>
+        public static void ClickAt(System.Drawing.Point p)
+        {
+            Process.Start("xdotool", "mousemove " + p.X + " " + p.Y + " click 1").WaitForExit();
+        }
+
         /// <summary>The operation log's rows: ID, text, send time, result.</summary>
         public string[][] Log()
         {

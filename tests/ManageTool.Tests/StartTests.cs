@@ -35,6 +35,25 @@ namespace ManageTool.Tests
                 app.Open(key);
                 Assert.Equal(key, app.Ui(() => ((TabControl)AppFixture.Field(app.Form, "TC_MainLayout")).SelectedTab.Text));
             }
+
+            // A click on the middle of a link's text, as a user gives it, opens its page.
+            TabControl tabs = app.Ui(() => (TabControl)AppFixture.Field(app.Form, "TC_MainLayout"));
+            LinkLabel link = app.Ui(() => app.Form.Controls.Find("LL_GTSRI", true).OfType<LinkLabel>().First());
+            System.Drawing.Point middle = app.Ui(() =>
+            {
+                app.Form.Activate();
+                list.XPanderPanels[1].Expand = true;
+                tabs.SelectedIndex = 0;
+                Application.DoEvents();
+                System.Drawing.Size text = TextRenderer.MeasureText(link.Text, link.Font);
+                return link.PointToScreen(new System.Drawing.Point(link.Padding.Left + text.Width / 2, link.Padding.Top + text.Height / 2));
+            });
+            AppFixture.ClickAt(middle);
+            for (int i = 0; i < 50 && app.Ui(() => tabs.SelectedTab.Text) != "GTSRI"; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+            }
+            Assert.Equal("GTSRI", app.Ui(() => tabs.SelectedTab.Text));
         }
 
         [Fact]
