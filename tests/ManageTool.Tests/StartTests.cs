@@ -29,15 +29,15 @@ namespace ManageTool.Tests
             Assert.True(app.Ui(() => list.XPanderPanels[0].Expand));
             Assert.Equal(groups, app.Ui(() => list.Controls.OfType<XPanderPanel>().Select(p => p.Text).ToArray()));
             Assert.Equal(40, app.Form.dictFormUCcommand.Count);
+            TabControl tabs = app.Ui(() => (TabControl)AppFixture.Field(app.Form, "TC_MainLayout"));
             foreach (string key in app.Form.dictFormUCcommand.Keys)
             {
                 Assert.True(app.Ui(() => app.Form.Controls.Find("LL_" + key, true).Length == 1), key);
                 app.Open(key);
-                Assert.Equal(key, app.Ui(() => ((TabControl)AppFixture.Field(app.Form, "TC_MainLayout")).SelectedTab.Text));
+                Assert.Equal(key, app.Ui(() => tabs.SelectedTab.Text));
             }
 
             // A click on the middle of a link's text, as a user gives it, opens its page.
-            TabControl tabs = app.Ui(() => (TabControl)AppFixture.Field(app.Form, "TC_MainLayout"));
             LinkLabel link = app.Ui(() => app.Form.Controls.Find("LL_GTSRI", true).OfType<LinkLabel>().First());
             System.Drawing.Point middle = app.Ui(() =>
             {
