@@ -55,9 +55,10 @@ namespace Torvanor.ManageTool
             }
             set
             {
-                // Only empty text is rejected. Text that is not an integer is stored and later
-                // makes ToString throw FormatException.
-                if (value != "")
+                // Empty text and text that is not an integer are rejected, so ToString can
+                // always parse the stored value.
+                int parsed;
+                if (value != "" && int.TryParse(value, out parsed))
                 {
                     _NetworkMode = value;
                 }
