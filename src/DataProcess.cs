@@ -28,7 +28,7 @@ public class DataProcess
                 t_sReceiveData = sSplit[i];
                 // Takes the text between the first and second colon. A later matching line
                 // overwrites an earlier one.
-                t_sReceiveData = t_sReceiveData.Split(':')[1];
+                t_sReceiveData = t_sReceiveData.Contains(':') ? t_sReceiveData.Split(':')[1] : string.Empty;
             }
         }
 

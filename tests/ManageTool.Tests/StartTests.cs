@@ -168,6 +168,7 @@ namespace ManageTool.Tests
             DataProcess dp = new DataProcess();
             Assert.Equal("A", dp.GetKeywordData("x\r\nMode : B V\r\nMode : A V\r\n", "Mode", "V").Substring(0, 1));
             Assert.Equal("", dp.GetKeywordData("Other:1", "Mode", "V"));
+            Assert.Equal("", dp.GetKeywordData("Mode V", "Mode", "V"));
         }
     }
 }
