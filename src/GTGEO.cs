@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
+using System.Globalization;
 
 namespace Torvanor.ManageTool
 {
@@ -91,8 +92,8 @@ namespace Torvanor.ManageTool
                 {
                     GEOID = index.ToString(),
                     Mode = CB_GTGEO_Mode.SelectedIndex.ToString(),
-                    Longitude = NUD_GTGEO_Longitude.Value.ToString("F6"),
-                    Latitude = NUD_GTGEO_Latitude.Value.ToString("F6"),
+                    Longitude = NUD_GTGEO_Longitude.Value.ToString("F6", CultureInfo.InvariantCulture),
+                    Latitude = NUD_GTGEO_Latitude.Value.ToString("F6", CultureInfo.InvariantCulture),
                     Radius = NUD_GTGEO_Radius.Value.ToString(),
                     CheckInterval = NUD_GTGEO_CheckInterval.Value.ToString(),
                     TriggerMode = sTriggerMode[CB_GTGEO_TriggerMode.SelectedIndex],
@@ -209,8 +210,8 @@ namespace Torvanor.ManageTool
                 // A parse failure or an out-of-range value is logged, and the controls set before
                 // it keep their new values.
                 CB_GTGEO_Mode.SelectedIndex = Int32.Parse(command_GTGEO.Mode);
-                NUD_GTGEO_Longitude.Value = decimal.Parse(command_GTGEO.Longitude);
-                NUD_GTGEO_Latitude.Value = decimal.Parse(command_GTGEO.Latitude);
+                NUD_GTGEO_Longitude.Value = decimal.Parse(command_GTGEO.Longitude, CultureInfo.InvariantCulture);
+                NUD_GTGEO_Latitude.Value = decimal.Parse(command_GTGEO.Latitude, CultureInfo.InvariantCulture);
                 NUD_GTGEO_Radius.Value = Int32.Parse(command_GTGEO.Radius);
                 NUD_GTGEO_CheckInterval.Value = Int32.Parse(command_GTGEO.CheckInterval);
                 // A trigger value that is not in the table falls back to the default zone's
