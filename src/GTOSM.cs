@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Torvanor.ManageTool
@@ -105,8 +106,8 @@ namespace Torvanor.ManageTool
                 // consumption (ID 3), 12 is written as "12.0" and 12.5 as "12.5".
                 if (CB_GTOSM_ID.SelectedIndex == 3)
                 {
-                    minThreshold = NUD_GTOSM_MinThreshold.Value.ToString("F1");
-                    maxThreshold = NUD_GTOSM_MaxThreshold.Value.ToString("F1");
+                    minThreshold = NUD_GTOSM_MinThreshold.Value.ToString("F1", CultureInfo.InvariantCulture);
+                    maxThreshold = NUD_GTOSM_MaxThreshold.Value.ToString("F1", CultureInfo.InvariantCulture);
                 }
                 else
                 {
@@ -370,8 +371,8 @@ namespace Torvanor.ManageTool
                 CLB_GTOSM_OSMReportMask.HexValue = gtosmCommand.OSMReportMask.PadLeft(8, '0');
                 // A stored value outside this ID's range makes the setter throw. The remaining
                 // controls then keep their previous values.
-                NUD_GTOSM_MinThreshold.Value = decimal.Parse(gtosmCommand.MinThreshold);
-                NUD_GTOSM_MaxThreshold.Value = decimal.Parse(gtosmCommand.MaxThreshold);
+                NUD_GTOSM_MinThreshold.Value = decimal.Parse(gtosmCommand.MinThreshold, CultureInfo.InvariantCulture);
+                NUD_GTOSM_MaxThreshold.Value = decimal.Parse(gtosmCommand.MaxThreshold, CultureInfo.InvariantCulture);
                 // Seconds, limited by the designer to 0–3600.
                 NUD_GTOSM_SendInterval.Value = int.Parse(gtosmCommand.SendInterval);
             }
