@@ -122,7 +122,7 @@ namespace Torvanor.ManageTool
             threadWelcome.Start();
             this.InitializeComponent();
             this.Size = new System.Drawing.Size(1100, 620);
-            this.Leave += new EventHandler(MainForm_Leave);
+            this.Deactivate += new EventHandler(MainForm_Leave);
             this.Activated += new EventHandler(MainForm_Activated);
             this.Shown += new EventHandler(MainForm_Shown);
             this.Load += new EventHandler(MainForm_Load);
@@ -504,8 +504,11 @@ namespace Torvanor.ManageTool
            
             if (hasConnect)
             {
-                this.DisposeComPort();
-                this.SetNI_Main(sTipText, ToolTipIcon.Error);
+                this.BeginInvoke((Action)(() =>
+                {
+                    this.DisposeComPort();
+                    this.SetNI_Main(sTipText, ToolTipIcon.Error);
+                }));
             }
         }
 
@@ -785,7 +788,10 @@ namespace Torvanor.ManageTool
             ListViewItem item = new ListViewItem(new String[] { atcmd.ID.ToString(), atcmd.Text, atcmd.SendTime, atcmd.Result });
             item.Tag = atcmd;
             atcmd.Obj = item;
-            Queue_ATCs.Enqueue(atcmd);
+            lock (Queue_ATCs)
+            {
+                Queue_ATCs.Enqueue(atcmd);
+            }
             return atcmd.ID.ToString();
         }
 
@@ -806,7 +812,10 @@ namespace Torvanor.ManageTool
             ListViewItem item = new ListViewItem(new String[] { atcmd.ID.ToString(), atcmd.Text, atcmd.SendTime, atcmd.Result });
             item.Tag = atcmd;
             atcmd.Obj = item;
-            Queue_ATCs.Enqueue(atcmd);
+            lock (Queue_ATCs)
+            {
+                Queue_ATCs.Enqueue(atcmd);
+            }
             return atcmd.ID.ToString();
         }
         private void TIMER_System_Tick(object sender, EventArgs e)
@@ -958,7 +967,10 @@ namespace Torvanor.ManageTool
             // Clearing also drops the row of a command still marked Executing, re-enables the read
             // and send controls, and resets numbering to the row count.
             this.iExecutiveCommandCounter = 0;
-            this.Queue_ATCs.Clear();
+            lock (this.Queue_ATCs)
+            {
+                this.Queue_ATCs.Clear();
+            }
             if (this.LVI_lastVisible != null)
             {
                 this.LVI_lastVisible.Selected = false;
@@ -1673,11 +1685,14 @@ namespace Torvanor.ManageTool
                 ATCommand temp = null;
                 for (int i = 0; i < count; i++)
                 {
-                    if (!(Queue_ATCs.Count > 0) && i < count - 1)
+                    lock (Queue_ATCs)
                     {
-                        return;
+                        if (!(Queue_ATCs.Count > 0))
+                        {
+                            return;
+                        }
+                        temp = Queue_ATCs.Dequeue();
                     }
-                    temp = Queue_ATCs.Dequeue();
                     // Entries labelled SlowClock are dropped unsent when slow-clock control is
                     // disabled.
                     if (Properties.Settings.Default.EnableSlowClockControl == false && temp.Text.Contains("SlowClock"))
@@ -1691,7 +1706,10 @@ namespace Torvanor.ManageTool
                     atLastCommand = temp;
                     if (!Execute(ref temp))
                     {
-                        Queue_ATCs.Clear();
+                        lock (Queue_ATCs)
+                        {
+                            Queue_ATCs.Clear();
+                        }
                         new GVMessageBox("Please configure COM Settings first.", Program.SOFTWARE_NAME, false).ShowDialog();
                         return;
                     }
