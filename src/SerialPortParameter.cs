@@ -14,8 +14,8 @@ namespace Torvanor.ManageTool
         }
 
         /// <summary>
-        /// Number of reads within TimeOut. Only the TimeOut and ReadTime setters recompute it; the
-        /// constructor writes the fields directly, so it stays 33 there.
+        /// Number of reads within TimeOut. The TimeOut and ReadTime setters and the constructor
+        /// recompute it.
         /// </summary>
         private int _SendCount = 33;
         public int SendCount
@@ -76,6 +76,7 @@ namespace Torvanor.ManageTool
             _IntervalTime = intervaltime;
             _TimeOut = timeout;
             _ReadTime = readtime;
+            _SendCount = (int)(_TimeOut * (1000 / (double)_ReadTime));
         }
     }
 }
