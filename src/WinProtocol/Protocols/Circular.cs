@@ -70,7 +70,7 @@ namespace WinProtocol.Protocols
                 }
                 int length = arrPattern.Length;
                 int num3 = 0;
-                for (int i = this.m_iStartIndex + iOffset; i < (this.m_iEndIndex - num3); i++)
+                for (int i = this.m_iStartIndex + iOffset; i <= (this.m_iEndIndex - length); i++)
                 {
                     num3 = 0;
                     for (int j = i; j < (i + length); j++)
