@@ -160,6 +160,10 @@ namespace ManageTool.Tests
             Assert.Equal("2", first[1]);
             Assert.Equal("OK", second.GetCommand());
             Assert.Null(parser.NextSentence());
+            // Sentences closed by "~" and two bytes, with no line end, come out one at a time.
+            parser.Write(Encoding.ASCII.GetBytes("A,1~xxB,22222~yy"));
+            Assert.Equal("A", parser.NextSentence()[0]);
+            Assert.Equal("B", parser.NextSentence()[0]);
         }
 
         [Fact]

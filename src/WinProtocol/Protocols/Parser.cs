@@ -358,10 +358,11 @@ namespace WinProtocol.Protocols
                 arrSentence = m_cirbuf.ReadAndAppend(iTilda + 3, m_arrEndPattern[0], true);
                 if (ValidateSentence(arrSentence))
                 {
-                  nmSentence = new Sentence(arrSentence);
+                  nmSentence = this.CreateSentence(arrSentence);
 
                   m_bPrefixFound = false;
                   m_cirbuf.Seek(iTilda + 3);
+                  break;
                 }
                 else
                 {
@@ -371,6 +372,7 @@ namespace WinProtocol.Protocols
                     m_cirbuf.Seek(iTilda + 3);
                     m_bPrefixFound = false;
                     bInvalidSentence = true;
+                    break;
                   }
                 }
               }
