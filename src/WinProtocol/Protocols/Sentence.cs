@@ -150,7 +150,8 @@ namespace WinProtocol.Protocols
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            string s = this.ToString();
+            return (s == null) ? 0 : s.GetHashCode();
         }
 
         private void m_MakeFields()
@@ -260,7 +261,7 @@ namespace WinProtocol.Protocols
                 {
                     arrData.Add(strPart);
                 }
-                byte used = this.m_arrData[ind];
+                byte used = (ind < this.m_arrData.Length) ? this.m_arrData[ind] : (byte)13;
                 // Parsing stops at '\r' or '*' whatever the delimiter set holds. Trailing bytes
                 // with no delimiter are never returned as a field.
                 if ((used == 13) || (used == 0x2a)) // '\r' || '*'
@@ -269,7 +270,7 @@ namespace WinProtocol.Protocols
                 }
                 ind++;
             }
-            while (strPart != null);
+            while ((strPart != null) && (ind < this.m_arrData.Length));
             return (string[])arrData.ToArray(typeof(string));
         }
 
