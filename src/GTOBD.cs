@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -155,10 +156,10 @@ namespace Torvanor.ManageTool
                     OBDReportIntervalIGF = NUD_GTOBD_OBDReportIntervalIGF.Value.ToString(),
                     OBDReportMask = CLB_GTOBD_OBDReportMask.HexValue,
                     OBDEventMask = CLB_GTOBD_OBDEventMask.HexValue,
-                    Displacement = NUD_GTOBD_Displacement.Value.ToString("F1"),
+                    Displacement = NUD_GTOBD_Displacement.Value.ToString("F1", CultureInfo.InvariantCulture),
                     FuelOilType = sFuelOilType[CB_GTOBD_FuelOilType.SelectedIndex],
-                    CustomFuelRatio = NUD_GTOBD_CustomFuelRatio.Value.ToString("F1"),
-                    CustomFuelDensity = NUD_GTOBD_CustomFuelDensity.Value.ToString("F3"),
+                    CustomFuelRatio = NUD_GTOBD_CustomFuelRatio.Value.ToString("F1", CultureInfo.InvariantCulture),
+                    CustomFuelDensity = NUD_GTOBD_CustomFuelDensity.Value.ToString("F3", CultureInfo.InvariantCulture),
                     JourneySummaryMask = CLB_GTOBD_JourneySummaryMask.HexValue,
                     IGFDebounceTime = NUD_GTOBD_IGFDebounceTime.Value.ToString()
                 };
@@ -284,7 +285,7 @@ namespace Torvanor.ManageTool
                 // 设置
                 CLB_GTOBD_OBDEventMask.HexValue = commandGTOBD.OBDEventMask.PadLeft(4, '0');
 
-                NUD_GTOBD_Displacement.Value = decimal.Parse(commandGTOBD.Displacement);
+                NUD_GTOBD_Displacement.Value = decimal.Parse(commandGTOBD.Displacement, CultureInfo.InvariantCulture);
 
                 int oil_tb_index = sFuelOilType.ToList().IndexOf(commandGTOBD.FuelOilType);
                 int default_oil_tb_index = sFuelOilType.ToList().
@@ -293,9 +294,9 @@ namespace Torvanor.ManageTool
                 // An unknown fuel code shows the default type instead of leaving the combo empty.
                 CB_GTOBD_FuelOilType.SelectedIndex = oil_tb_index == -1 ? default_oil_tb_index : oil_tb_index;
 
-                NUD_GTOBD_CustomFuelRatio.Value = decimal.Parse(commandGTOBD.CustomFuelRatio);
+                NUD_GTOBD_CustomFuelRatio.Value = decimal.Parse(commandGTOBD.CustomFuelRatio, CultureInfo.InvariantCulture);
 
-                NUD_GTOBD_CustomFuelDensity.Value = decimal.Parse(commandGTOBD.CustomFuelDensity);
+                NUD_GTOBD_CustomFuelDensity.Value = decimal.Parse(commandGTOBD.CustomFuelDensity, CultureInfo.InvariantCulture);
 
                 CLB_GTOBD_JourneySummaryMask.HexValue = commandGTOBD.JourneySummaryMask.PadLeft(8, '0');
 

@@ -549,6 +549,35 @@ namespace ManageTool.Tests
         }
 
         [Fact]
+        public void DecimalFieldsKeepTheirPointUnderACommaLocale()
+        {
+            string gtgeo = "AT+GTGEO=000000,2,1,10.500000,20.250000,800,30,,,,,21,1,0,,FFFF$";
+            app.Ui(() =>
+            {
+                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    using (GTGEO geo = new GTGEO())
+                    {
+                        Assert.True(geo.SetCommandText(gtgeo, Program.strConfigFile));
+                        ((ComboBox)AppFixture.Field(geo, "CB_GTGEO_GEOID")).SelectedIndex = 2;
+                        Assert.Equal(gtgeo, geo.Command_Text);
+                    }
+                    using (GTOBD obd = new GTOBD())
+                    {
+                        ((NumericUpDown)AppFixture.Field(obd, "NUD_GTOBD_Displacement")).Value = 1.5m;
+                        Assert.Contains(",1.5,", obd.Command_Text);
+                    }
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = culture;
+                }
+            });
+        }
+
+        [Fact]
         public void PagesOfTheBaseGroupHeightHoldEveryMainSettingInsideTheGroup()
         {
             foreach (string key in new[] { "GTGAM", "GTSSR" })
