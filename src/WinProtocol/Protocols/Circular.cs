@@ -61,7 +61,7 @@ namespace WinProtocol.Protocols
         /// </summary>
         public int FindData(byte[] arrPattern, int iOffset)
         {
-            int num = -1;
+            int iFound = -1;
             if (arrPattern.Length <= (this.UsedLength + iOffset))
             {
                 if (arrPattern.Length == 0)
@@ -69,32 +69,32 @@ namespace WinProtocol.Protocols
                     return 0;
                 }
                 int length = arrPattern.Length;
-                int num3 = 0;
+                int iMatched = 0;
                 for (int i = this.m_iStartIndex + iOffset; i <= (this.m_iEndIndex - length); i++)
                 {
-                    num3 = 0;
+                    iMatched = 0;
                     for (int j = i; j < (i + length); j++)
                     {
-                        if (this.m_buffer[j % this.m_iLength] != arrPattern[num3])
+                        if (this.m_buffer[j % this.m_iLength] != arrPattern[iMatched])
                         {
                             break;
                         }
-                        num3++;
-                        if (num3 == length)
+                        iMatched++;
+                        if (iMatched == length)
                         {
                             // Subtracting the start converts the unwrapped index back into an
                             // offset that Peek, Read and Seek accept.
-                            num = i - this.m_iStartIndex;
+                            iFound = i - this.m_iStartIndex;
                             break;
                         }
                     }
-                    if (num != -1)
+                    if (iFound != -1)
                     {
-                        return num;
+                        return iFound;
                     }
                 }
             }
-            return num;
+            return iFound;
         }
 
         /// <summary>
@@ -102,24 +102,24 @@ namespace WinProtocol.Protocols
         /// </summary>
         public int FindData(byte[][] arrPatternList, int iOffset)
         {
-            int num = -1;
+            int iEarliest = -1;
             for (int i = 0; i < arrPatternList.Length; i++)
             {
                 byte[] arrData = arrPatternList[i];
-                int num4 = this.FindData(arrData, false, iOffset);
-                if (num4 != -1)
+                int iFound = this.FindData(arrData, false, iOffset);
+                if (iFound != -1)
                 {
-                    if (num == -1)
+                    if (iEarliest == -1)
                     {
-                        num = num4;
+                        iEarliest = iFound;
                     }
-                    else if (num > num4)
+                    else if (iEarliest > iFound)
                     {
-                        num = num4;
+                        iEarliest = iFound;
                     }
                 }
             }
-            return num;
+            return iEarliest;
         }
 
         /// <summary>
@@ -149,28 +149,28 @@ namespace WinProtocol.Protocols
         /// </summary>
         public int FindData(byte[] arrData, bool bFindAny, int iOffset)
         {
-            int num = -1;
+            int iEarliest = -1;
             if (!bFindAny)
             {
                 return this.FindData(arrData, iOffset);
             }
-            int num2 = -1;
+            int iFound = -1;
             for (int i = 0; i < arrData.Length; i++)
             {
-                num2 = this.FindData(arrData[i], iOffset);
-                if (num2 != -1)
+                iFound = this.FindData(arrData[i], iOffset);
+                if (iFound != -1)
                 {
-                    if (num == -1)
+                    if (iEarliest == -1)
                     {
-                        num = num2;
+                        iEarliest = iFound;
                     }
-                    else if (num2 < num)
+                    else if (iFound < iEarliest)
                     {
-                        num = num2;
+                        iEarliest = iFound;
                     }
                 }
             }
-            return num;
+            return iEarliest;
         }
 
         /// <summary>
@@ -193,12 +193,12 @@ namespace WinProtocol.Protocols
 
         public int PeekByte()
         {
-            int num = -1;
+            int iByte = -1;
             if (this.UsedLength > 0)
             {
-                num = this.m_buffer[this.m_iStartIndex % this.m_iLength];
+                iByte = this.m_buffer[this.m_iStartIndex % this.m_iLength];
             }
-            return num;
+            return iByte;
         }
 
         public byte[] Read(int iLength)
@@ -271,13 +271,13 @@ namespace WinProtocol.Protocols
 
         public int ReadByte()
         {
-            int num = -1;
+            int iByte = -1;
             if (this.UsedLength > 0)
             {
-                num = this.m_buffer[this.m_iStartIndex % this.m_iLength];
+                iByte = this.m_buffer[this.m_iStartIndex % this.m_iLength];
                 this.m_iStartIndex++;
             }
-            return num;
+            return iByte;
         }
 
         public int ReadInteger(bool bBigEndian)
