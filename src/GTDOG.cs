@@ -119,7 +119,7 @@ namespace Torvanor.ManageTool
         {
             try
             {
-                string[] strArray = null;
+                string[] fields = null;
 
                 if (type.Equals(Program.strConfigFile))
                 {
@@ -131,20 +131,20 @@ namespace Torvanor.ManageTool
                     text = text.Insert(index, ",");
                 }
 
-                strArray = text.Split(',');
+                fields = text.Split(',');
 
                 // Fields 6, 8 and 9 have no control here and are dropped. Fewer than 13 fields
                 // throws, and the method returns false.
                 GTDOG_List[0] = new CommandGTDOG()
                 {
-                    Mode = strArray[2],
-                    IgnitionFrequency = strArray[3],
-                    Interval = strArray[4],
-                    Time = strArray[5],
-                    ReportBeforeReboot = strArray[7],
-                    NoNetworkInterval = strArray[10],
-                    NoActivationInterval = strArray[11],
-                    SendFailureTimeout = strArray[12]
+                    Mode = fields[2],
+                    IgnitionFrequency = fields[3],
+                    Interval = fields[4],
+                    Time = fields[5],
+                    ReportBeforeReboot = fields[7],
+                    NoNetworkInterval = fields[10],
+                    NoActivationInterval = fields[11],
+                    SendFailureTimeout = fields[12]
                 };
 
                 UpdatedCommand_List[0] = Command_List[0] = GTDOG_List[0].ToString();

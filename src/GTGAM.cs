@@ -62,10 +62,10 @@ namespace Torvanor.ManageTool
                 // Values must be whole numbers within each control's range: threshold 5–50,
                 // motionless time 10–250, fix timeout 5–1800. "25.5" or "60" for the threshold
                 // fails here.
-                this.NUD_GTGAM_MotionSpeedThreshold.Value = (decimal)int.Parse(comm.MotionSpeedThreshold);
-                this.NUD_GTGAM_MotionCumulativeTime.Value = (decimal)int.Parse(comm.MotionCumulativeTime);
-                this.NUD_GTGAM_MotionlessCumulativeTime.Value = (decimal)int.Parse(comm.MotionlessCumulativeTime);
-                this.NUD_GTGAM_GNSSFixFailureTimeout.Value = (decimal)int.Parse(comm.GNSSFixFailureTimeout);
+                this.NUD_GTGAM_MotionSpeedThreshold.Value = int.Parse(comm.MotionSpeedThreshold);
+                this.NUD_GTGAM_MotionCumulativeTime.Value = int.Parse(comm.MotionCumulativeTime);
+                this.NUD_GTGAM_MotionlessCumulativeTime.Value = int.Parse(comm.MotionlessCumulativeTime);
+                this.NUD_GTGAM_GNSSFixFailureTimeout.Value = int.Parse(comm.GNSSFixFailureTimeout);
             }
             catch (Exception e1)
             {
@@ -319,85 +319,52 @@ namespace Torvanor.ManageTool
                         //
                         this.NUD_GTGAM_MotionSpeedThreshold.Location = new System.Drawing.Point(250, 102);
                         this.NUD_GTGAM_MotionSpeedThreshold.Margin = new Padding(3, 4, 3, 4);
-                        AdvanceNumericUpDown num = this.NUD_GTGAM_MotionSpeedThreshold;
-            int[] ints1 = new int[4];
-            ints1[0] = 50;
-            num.Maximum = new decimal(ints1);
-            AdvanceNumericUpDown upDown2 = this.NUD_GTGAM_MotionSpeedThreshold;
-            int[] ints2 = new int[4];
-            ints2[0] = 5;
-            upDown2.Minimum = new decimal(ints2);
+            this.NUD_GTGAM_MotionSpeedThreshold.Maximum = new decimal(new int[] { 50, 0, 0, 0 });
+            this.NUD_GTGAM_MotionSpeedThreshold.Minimum = new decimal(new int[] { 5, 0, 0, 0 });
             this.NUD_GTGAM_MotionSpeedThreshold.Name = "NUD_GTGAM_MotionSpeedThreshold";
             this.NUD_GTGAM_MotionSpeedThreshold.Size = new System.Drawing.Size(88, 21);
             this.NUD_GTGAM_MotionSpeedThreshold.SkipRegionFrom = 0;
             this.NUD_GTGAM_MotionSpeedThreshold.SkipRegionTo = 0;
             this.NUD_GTGAM_MotionSpeedThreshold.TabIndex = 130;
-            AdvanceNumericUpDown upDown3 = this.NUD_GTGAM_MotionSpeedThreshold;
-            int[] ints3 = new int[4];
-            ints3[0] = 25;
-            upDown3.Value = new decimal(ints3);
+            this.NUD_GTGAM_MotionSpeedThreshold.Value = new decimal(new int[] { 25, 0, 0, 0 });
             //
             // NUD_GTGAM_MotionCumulativeTime
             //
             this.NUD_GTGAM_MotionCumulativeTime.Location = new System.Drawing.Point(250, 134);
             this.NUD_GTGAM_MotionCumulativeTime.Margin = new Padding(3, 4, 3, 4);
-            AdvanceNumericUpDown upDown4 = this.NUD_GTGAM_MotionCumulativeTime;
-            int[] ints4 = new int[4];
-            ints4[0] = 10;
-            upDown4.Minimum = new decimal(ints4);
+            this.NUD_GTGAM_MotionCumulativeTime.Minimum = new decimal(new int[] { 10, 0, 0, 0 });
             this.NUD_GTGAM_MotionCumulativeTime.Name = "NUD_GTGAM_MotionCumulativeTime";
             this.NUD_GTGAM_MotionCumulativeTime.Size = new System.Drawing.Size(88, 21);
             this.NUD_GTGAM_MotionCumulativeTime.SkipRegionFrom = 0;
             this.NUD_GTGAM_MotionCumulativeTime.SkipRegionTo = 0;
             this.NUD_GTGAM_MotionCumulativeTime.TabIndex = 131;
-            AdvanceNumericUpDown upDown5 = this.NUD_GTGAM_MotionCumulativeTime;
-            int[] ints5 = new int[4];
-            ints5[0] = 10;
-            upDown5.Value = new decimal(ints5);
+            this.NUD_GTGAM_MotionCumulativeTime.Value = new decimal(new int[] { 10, 0, 0, 0 });
             //
             // NUD_GTGAM_MotionlessCumulativeTime
             //
             this.NUD_GTGAM_MotionlessCumulativeTime.Location = new System.Drawing.Point(250, 164);
             this.NUD_GTGAM_MotionlessCumulativeTime.Margin = new Padding(3, 4, 3, 4);
-            AdvanceNumericUpDown upDown6 = this.NUD_GTGAM_MotionlessCumulativeTime;
-            int[] ints6 = new int[4];
-            ints6[0] = 250;
-            upDown6.Maximum = new decimal(ints6);
-            AdvanceNumericUpDown upDown7 = this.NUD_GTGAM_MotionlessCumulativeTime;
-            int[] ints7 = new int[4];
-            ints7[0] = 10;
-            upDown7.Minimum = new decimal(ints7);
+            this.NUD_GTGAM_MotionlessCumulativeTime.Maximum = new decimal(new int[] { 250, 0, 0, 0 });
+            this.NUD_GTGAM_MotionlessCumulativeTime.Minimum = new decimal(new int[] { 10, 0, 0, 0 });
             this.NUD_GTGAM_MotionlessCumulativeTime.Name = "NUD_GTGAM_MotionlessCumulativeTime";
             this.NUD_GTGAM_MotionlessCumulativeTime.Size = new System.Drawing.Size(88, 21);
             this.NUD_GTGAM_MotionlessCumulativeTime.SkipRegionFrom = 0;
             this.NUD_GTGAM_MotionlessCumulativeTime.SkipRegionTo = 0;
             this.NUD_GTGAM_MotionlessCumulativeTime.TabIndex = 132;
-            AdvanceNumericUpDown upDown8 = this.NUD_GTGAM_MotionlessCumulativeTime;
-            int[] ints8 = new int[4];
-            ints8[0] = 60;
-            upDown8.Value = new decimal(ints8);
+            this.NUD_GTGAM_MotionlessCumulativeTime.Value = new decimal(new int[] { 60, 0, 0, 0 });
             //
             // NUD_GTGAM_GNSSFixFailureTimeout
             //
             this.NUD_GTGAM_GNSSFixFailureTimeout.Location = new System.Drawing.Point(250, 193);
             this.NUD_GTGAM_GNSSFixFailureTimeout.Margin = new Padding(3, 4, 3, 4);
-            AdvanceNumericUpDown upDown9 = this.NUD_GTGAM_GNSSFixFailureTimeout;
-            int[] ints9 = new int[4];
-            ints9[0] = 1800;
-            upDown9.Maximum = new decimal(ints9);
-            AdvanceNumericUpDown upDown10 = this.NUD_GTGAM_GNSSFixFailureTimeout;
-            int[] ints10 = new int[4];
-            ints10[0] = 5;
-            upDown10.Minimum = new decimal(ints10);
+            this.NUD_GTGAM_GNSSFixFailureTimeout.Maximum = new decimal(new int[] { 1800, 0, 0, 0 });
+            this.NUD_GTGAM_GNSSFixFailureTimeout.Minimum = new decimal(new int[] { 5, 0, 0, 0 });
             this.NUD_GTGAM_GNSSFixFailureTimeout.Name = "NUD_GTGAM_GNSSFixFailureTimeout";
             this.NUD_GTGAM_GNSSFixFailureTimeout.Size = new System.Drawing.Size(88, 21);
             this.NUD_GTGAM_GNSSFixFailureTimeout.SkipRegionFrom = 0;
             this.NUD_GTGAM_GNSSFixFailureTimeout.SkipRegionTo = 0;
             this.NUD_GTGAM_GNSSFixFailureTimeout.TabIndex = 133;
-            AdvanceNumericUpDown upDown11 = this.NUD_GTGAM_GNSSFixFailureTimeout;
-            int[] ints11 = new int[4];
-            ints11[0] = 60;
-            upDown11.Value = new decimal(ints11);
+            this.NUD_GTGAM_GNSSFixFailureTimeout.Value = new decimal(new int[] { 60, 0, 0, 0 });
             //
             // GTGAM
             //

@@ -49,25 +49,25 @@ namespace Torvanor.ManageTool
             try
             {
                 // With no command yet, the controls are filled from a default CommandGTSVR.
-                CommandGTSVR gTSVR = null;
+                CommandGTSVR command = null;
                 if (this.GTSVR_List[0] == null)
                 {
-                    gTSVR = new CommandGTSVR();
+                    command = new CommandGTSVR();
                 }
                 else
                 {
-                    gTSVR = this.GTSVR_List[0];
+                    command = this.GTSVR_List[0];
                 }
                 // Mode holds a combo index as text, so "1" selects the second item. Any parse or
                 // range failure stops the filling there, and the later controls keep their old
                 // values.
-                this.CB_GTSVR_Mode.SelectedIndex = int.Parse(gTSVR.Mode);
-                this.TB_GTSVR_GhostMACAddress.Text = gTSVR.GhostMACAddress;
-                this.CB_GTSVR_ConnectInterval.SelectedItem = gTSVR.ConnectInterval;
+                this.CB_GTSVR_Mode.SelectedIndex = int.Parse(command.Mode);
+                this.TB_GTSVR_GhostMACAddress.Text = command.GhostMACAddress;
+                this.CB_GTSVR_ConnectInterval.SelectedItem = command.ConnectInterval;
                 // Values outside 1 to 10 are rejected by the control.
-                this.NUD_GTSVR_ConnectFailCount.Value = int.Parse(gTSVR.ConnectFailCount);
-                this.TB_GTSVR_MatchConnectedIMEI.Text = gTSVR.MatchConnectedIMEI;
-                this.NUD_GTSVR_BTIReportInterval.Value = int.Parse(gTSVR.BTIReportInterval);
+                this.NUD_GTSVR_ConnectFailCount.Value = int.Parse(command.ConnectFailCount);
+                this.TB_GTSVR_MatchConnectedIMEI.Text = command.MatchConnectedIMEI;
+                this.NUD_GTSVR_BTIReportInterval.Value = int.Parse(command.BTIReportInterval);
             }
             catch (Exception exception)
             {
@@ -186,23 +186,14 @@ namespace Torvanor.ManageTool
             this.label383.TabIndex = 0x34;
             this.label383.Text = "Connect Fail Count:";
             this.NUD_GTSVR_ConnectFailCount.Location = new Point(0xb1, 0x88);
-            AdvanceNumericUpDown local1 = this.NUD_GTSVR_ConnectFailCount;
-            int[] bits = new int[4];
-            bits[0] = 10;
-            local1.Maximum = new decimal(bits);
-            AdvanceNumericUpDown local2 = this.NUD_GTSVR_ConnectFailCount;
-            int[] numArray2 = new int[4];
-            numArray2[0] = 1;
-            local2.Minimum = new decimal(numArray2);
+            this.NUD_GTSVR_ConnectFailCount.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
+            this.NUD_GTSVR_ConnectFailCount.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NUD_GTSVR_ConnectFailCount.Name = "NUD_GTSVR_ConnectFailCount";
             this.NUD_GTSVR_ConnectFailCount.Size = new Size(0x52, 0x15);
             this.NUD_GTSVR_ConnectFailCount.SkipRegionFrom = 0;
             this.NUD_GTSVR_ConnectFailCount.SkipRegionTo = 0;
             this.NUD_GTSVR_ConnectFailCount.TabIndex = 0x35;
-            AdvanceNumericUpDown local3 = this.NUD_GTSVR_ConnectFailCount;
-            int[] numArray3 = new int[4];
-            numArray3[0] = 1;
-            local3.Value = new decimal(numArray3);
+            this.NUD_GTSVR_ConnectFailCount.Value = new decimal(new int[] { 1, 0, 0, 0 });
             this.CB_GTSVR_ConnectInterval.DropDownStyle = ComboBoxStyle.DropDownList;
             this.CB_GTSVR_ConnectInterval.FormattingEnabled = true;
             this.CB_GTSVR_ConnectInterval.Items.AddRange(new object[] { "10", "20", "30", "60", "120", "180", "240", "360", "480", "720", "1440" });
@@ -263,10 +254,7 @@ namespace Torvanor.ManageTool
             this.label5.TabIndex = 0x61;
             this.label5.Text = "BTI Report Interval:";
             this.NUD_GTSVR_BTIReportInterval.Location = new Point(0xb1, 0xcb);
-            AdvanceNumericUpDown local4 = this.NUD_GTSVR_BTIReportInterval;
-            int[] numArray4 = new int[4];
-            numArray4[0] = 0x5a0;
-            local4.Maximum = new decimal(numArray4);
+            this.NUD_GTSVR_BTIReportInterval.Maximum = new decimal(new int[] { 0x5a0, 0, 0, 0 });
             this.NUD_GTSVR_BTIReportInterval.Name = "NUD_GTSVR_BTIReportInterval";
             this.NUD_GTSVR_BTIReportInterval.Size = new Size(0x52, 0x15);
             this.NUD_GTSVR_BTIReportInterval.SkipRegionFrom = 0;
@@ -318,10 +306,10 @@ namespace Torvanor.ManageTool
 
         public override bool SetCommandText(string text, string type)
         {
-            bool flag;
+            bool parsed;
             try
             {
-                string[] strArray = null;
+                string[] fields = null;
                 // The last character is treated as a terminator and dropped before splitting.
                 text = text.Substring(0, text.Length - 1);
                 // Config-file lines use "=" after the name. Only the first "=" becomes a comma, so
@@ -335,20 +323,20 @@ namespace Torvanor.ManageTool
                 // Every "$" is removed, and fields 2 to 7 are read. If there are too few fields,
                 // an exception is thrown and the method returns false, leaving the previous
                 // command object in place.
-                strArray = text.Replace("$", "").Split(new char[] { ',' });
-                this.GTSVR_List[0] = new CommandGTSVR { Mode = strArray[2], GhostMACAddress = strArray[3], ConnectInterval = strArray[4], ConnectFailCount = strArray[5], MatchConnectedIMEI = strArray[6], BTIReportInterval = strArray[7] };
+                fields = text.Replace("$", "").Split(new char[] { ',' });
+                this.GTSVR_List[0] = new CommandGTSVR { Mode = fields[2], GhostMACAddress = fields[3], ConnectInterval = fields[4], ConnectFailCount = fields[5], MatchConnectedIMEI = fields[6], BTIReportInterval = fields[7] };
                 // Filling both lists marks entry 0 as updated, so GetUpdatedCommandList rebuilds
                 // it.
                 base.UpdatedCommand_List[0] = base.Command_List[0] = this.GTSVR_List[0].ToString();
                 this.CommandIDChanged(null, null);
-                flag = true;
+                parsed = true;
             }
             catch (Exception exception)
             {
                 Program.WriteSystemLog(exception);
-                flag = false;
+                parsed = false;
             }
-            return flag;
+            return parsed;
         }
 
         private void SetDefaultValue()

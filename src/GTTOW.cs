@@ -72,7 +72,6 @@ namespace Torvanor.ManageTool
         private void SetDefaultValue()
         {
             CommandName = LB_CommandTitle.Text;
-            var gto = new CommandGTTOW();
 
             
                 Command_List = new string[1] ;
@@ -223,12 +222,12 @@ namespace Torvanor.ManageTool
                 // Fields are applied one at a time; if one fails to parse, the controls set before
                 // it keep their new values and the rest keep their old ones.
                 CHB_GTTOW_TowEnable.Checked = int.Parse(gt.TowEnable) > 0;
-                NUD_GTTOW_EngineOffToTow.Value = (decimal)int.Parse(gt.EngineOffToTow);
-                NUD_GTTOW_FakeTowDelay.Value = (decimal)int.Parse(gt.FakeTowDelay);
-                NUD_GTTOW_TowInterval.Value = (decimal)int.Parse(gt.TowInterval);
-                NUD_GTTOW_RestDuration.Value = (decimal)int.Parse(gt.RestDuration);
-                NUD_GTTOW_MotionDuration.Value = (decimal)int.Parse(gt.MotionDuration);
-                NUD_GTTOW_MotionThreshold.Value = (decimal)int.Parse(gt.MotionThreshold);
+                NUD_GTTOW_EngineOffToTow.Value = int.Parse(gt.EngineOffToTow);
+                NUD_GTTOW_FakeTowDelay.Value = int.Parse(gt.FakeTowDelay);
+                NUD_GTTOW_TowInterval.Value = int.Parse(gt.TowInterval);
+                NUD_GTTOW_RestDuration.Value = int.Parse(gt.RestDuration);
+                NUD_GTTOW_MotionDuration.Value = int.Parse(gt.MotionDuration);
+                NUD_GTTOW_MotionThreshold.Value = int.Parse(gt.MotionThreshold);
             }
             catch (Exception ex)
             { 

@@ -374,10 +374,10 @@ namespace Torvanor.ManageTool
         }
         public override bool SetCommandText(string text, string type)
         {
-            bool flag;
+            bool parsed;
             try
             {
-                string[] strArray = null;
+                string[] fields = null;
 
                 // Config files write "=" after the command name where command text has ",".
                 // Swapping the first "=" for "," makes both forms split into the same field
@@ -391,25 +391,25 @@ namespace Torvanor.ManageTool
                 }
                 // The fields are read from positions 2 to 6. Text with fewer than seven fields
                 // throws and returns false.
-                strArray = text.Split(new char[] { ',' });
+                fields = text.Split(new char[] { ',' });
                 GTVVS_List[0] = new CommandGTVVS
                 {
-                    IgnitionOnVoltage = strArray[2],
-                    VoltageOffset = strArray[3],
-                    IgnitionOnDebounce = strArray[4],
-                    SmartVoltageAdjustment = strArray[5],
-                    IgnitionOffDebounce = strArray[6]
+                    IgnitionOnVoltage = fields[2],
+                    VoltageOffset = fields[3],
+                    IgnitionOnDebounce = fields[4],
+                    SmartVoltageAdjustment = fields[5],
+                    IgnitionOffDebounce = fields[6]
                 };
                 base.UpdatedCommand_List[0] = base.Command_List[0] = GTVVS_List[0].ToString();
                 this.CommandIDChanged(null, null);
-                flag = true;
+                parsed = true;
             }
             catch (Exception exc)
             {
                 Program.WriteSystemLog(exc);
-                flag = false;
+                parsed = false;
             }
-            return flag;
+            return parsed;
         }
 
         private void CommandIDChanged(object sender, EventArgs e)
