@@ -308,7 +308,6 @@ namespace Torvanor.ManageTool
         {
             base.CommandName = LB_CommandTitle.Text;
 
-            CommandGTASC CommandGTASC_new = new CommandGTASC();
             // Both lists are sized to match the single-entry GTASC_List.
             Command_List = new string[1];
             UpdatedCommand_List = new string[1];

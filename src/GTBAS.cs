@@ -102,13 +102,13 @@ namespace Torvanor.ManageTool
             }
             // The same text goes into both lists for the slot picked by the index control. A
             // non-null UpdatedCommand_List entry marks the slot as edited.
-            UpdatedCommand_List[int.Parse(((NumericUpDown)NUD_GTBAS_Index).Value.ToString())] = Command_List[int.Parse(((NumericUpDown)NUD_GTBAS_Index).Value.ToString())] = Command_Text;
+            UpdatedCommand_List[int.Parse(NUD_GTBAS_Index.Value.ToString())] = Command_List[int.Parse(NUD_GTBAS_Index.Value.ToString())] = Command_Text;
             OnCommandContextChanged(new object[] { this.Text, e, "" }, e);
         }
 
         public override void CommandItemChanged(object sender, System.Windows.Forms.ItemCheckEventArgs e)
         {
-            UpdatedCommand_List[int.Parse(((NumericUpDown)NUD_GTBAS_Index).Value.ToString())] = Command_List[int.Parse(((NumericUpDown)NUD_GTBAS_Index).Value.ToString())] = Command_Text;
+            UpdatedCommand_List[int.Parse(NUD_GTBAS_Index.Value.ToString())] = Command_List[int.Parse(NUD_GTBAS_Index.Value.ToString())] = Command_Text;
             OnCommandContextChanged(new object[] { this.Text, e, "" }, e);
         }
 
@@ -118,7 +118,7 @@ namespace Torvanor.ManageTool
         /// <returns></returns>
         public override String GetCommandText()
         {
-            return GetCommandText(int.Parse(((NumericUpDown)NUD_GTBAS_Index).Value.ToString()));
+            return GetCommandText(int.Parse(NUD_GTBAS_Index.Value.ToString()));
         }
 
         /// <summary>
@@ -321,13 +321,13 @@ namespace Torvanor.ManageTool
             {
                 CommandGTBAS gtbas = null;
                 // A slot with no stored entry is shown with CommandGTBAS defaults.
-                if (GTBAS_List[int.Parse(((NumericUpDown)NUD_GTBAS_Index).Value.ToString())] == null)
+                if (GTBAS_List[int.Parse(NUD_GTBAS_Index.Value.ToString())] == null)
                 {
                     gtbas = new CommandGTBAS();
                 }
                 else
                 {
-                    gtbas = GTBAS_List[int.Parse(((NumericUpDown)NUD_GTBAS_Index).Value.ToString())];
+                    gtbas = GTBAS_List[int.Parse(NUD_GTBAS_Index.Value.ToString())];
                 }
 
                 int nSearchPos = sAccessoryType.ToList().IndexOf(gtbas.AccessoryType);

@@ -67,13 +67,13 @@ namespace Torvanor.ManageTool
                 }
             }
             UpdatedCommand_List[0] = Command_List[0] = Command_Text;
-            OnCommandContextChanged(new object[] { this.Text, (EventArgs)e,"" });
+            OnCommandContextChanged(new object[] { this.Text, e,"" });
         }
 
         public override void CommandItemChanged(object sender, ItemCheckEventArgs e)
         {
             UpdatedCommand_List[0] = Command_List[0] = Command_Text;
-            OnCommandContextChanged(new object[] { this.Text, (EventArgs)e,"" });
+            OnCommandContextChanged(new object[] { this.Text, e,"" });
         }
 
         public override string GetCommandText()
@@ -296,7 +296,7 @@ namespace Torvanor.ManageTool
                 index++;
             }
             text = text.Substring(0, text.Length - 1);
-            return text.ToString();
+            return text;
         }
 
         protected override void Dispose(bool disposing)

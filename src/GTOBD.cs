@@ -268,7 +268,7 @@ namespace Torvanor.ManageTool
                 }
                 else
                 {
-                    commandGTOBD = (CommandGTOBD)GTOBD_List[0];
+                    commandGTOBD = GTOBD_List[0];
                 }
 
                 CB_GTOBD_Mode.SelectedIndex = int.Parse(commandGTOBD.Mode);

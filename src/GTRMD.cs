@@ -429,7 +429,7 @@ namespace Torvanor.ManageTool
                 }
                 else
                 {
-                    command = GTRMD_List[0] as CommandGTRMD;
+                    command = GTRMD_List[0];
                 }
 
                 this.CB_GTRMD_Mode.SelectedIndex = int.Parse(command.Mode);
@@ -503,7 +503,7 @@ namespace Torvanor.ManageTool
             // Substring throws, which the caller's catch turns into a false return.
             _listText = _listText.Substring(0, _listText.Length - 1);
 
-            return _listText.ToString();
+            return _listText;
         }
 
         /// <summary>

@@ -799,7 +799,7 @@ namespace Torvanor.ManageTool
                 index += 1;
             }
             s = s.Substring(0, s.Length - 1);
-            return s.ToString();
+            return s;
         }
         #endregion
     }
