@@ -122,7 +122,7 @@ namespace Torvanor.ManageTool
             threadWelcome.Start();
             this.InitializeComponent();
             this.Size = new System.Drawing.Size(1100, 620);
-            this.Deactivate += new EventHandler(MainForm_Leave);
+            this.Deactivate += new EventHandler(MainForm_Deactivate);
             this.Activated += new EventHandler(MainForm_Activated);
             this.Shown += new EventHandler(MainForm_Shown);
             this.Load += new EventHandler(MainForm_Load);
@@ -263,21 +263,21 @@ namespace Torvanor.ManageTool
             this.TC_MainLayout.ItemSize = new Size(0, 1);
             try
             {
-                WqlEventQuery wql = new WqlEventQuery();
-                wql.EventClassName = "__InstanceCreationEvent";
-                wql.Condition = "TargetInstance ISA 'Win32_USBControllerDevice'";
+                WqlEventQuery wqlCreation = new WqlEventQuery();
+                wqlCreation.EventClassName = "__InstanceCreationEvent";
+                wqlCreation.Condition = "TargetInstance ISA 'Win32_USBControllerDevice'";
                 // WMI checks every 100 ms for USB controller devices being added. If setting up
                 // the watchers fails, it is logged and the tool runs without hot-plug detection.
-                wql.WithinInterval = new TimeSpan(0, 0, 0, 0, 100);
-                this.MEW_WatchCreation = new ManagementEventWatcher(wql);
+                wqlCreation.WithinInterval = new TimeSpan(0, 0, 0, 0, 100);
+                this.MEW_WatchCreation = new ManagementEventWatcher(wqlCreation);
                 this.MEW_WatchCreation.EventArrived += new EventArrivedEventHandler(MEW_WatchCreation_EventArrived);
                 this.MEW_WatchCreation.Start();
 
-                WqlEventQuery wql3 = new WqlEventQuery();
-                wql3.EventClassName = "__InstanceDeletionEvent";
-                wql3.Condition = "TargetInstance ISA 'Win32_USBControllerDevice'";
-                wql3.WithinInterval = new TimeSpan(0, 0, 0, 0, 100);
-                this.MEW_WatchDeletion = new ManagementEventWatcher(wql3);
+                WqlEventQuery wqlDeletion = new WqlEventQuery();
+                wqlDeletion.EventClassName = "__InstanceDeletionEvent";
+                wqlDeletion.Condition = "TargetInstance ISA 'Win32_USBControllerDevice'";
+                wqlDeletion.WithinInterval = new TimeSpan(0, 0, 0, 0, 100);
+                this.MEW_WatchDeletion = new ManagementEventWatcher(wqlDeletion);
                 this.MEW_WatchDeletion.EventArrived += new EventArrivedEventHandler(MEW_WatchDeletion_EventArrived);
                 this.MEW_WatchDeletion.Start();
             }
@@ -341,7 +341,7 @@ namespace Torvanor.ManageTool
             HotKey.RegisterHotKey(this.Handle, 100, HotKey.KeyModifiers.Ctrl, Keys.L);
         }
 
-        private void MainForm_Leave(object sender, EventArgs e)
+        private void MainForm_Deactivate(object sender, EventArgs e)
         {
             HotKey.UnregisterHotKey(this.Handle, 100);
         }
@@ -490,19 +490,19 @@ namespace Torvanor.ManageTool
                 FormCS.RefreshCOMPort();
             }
 
-            // hasConnect ends true only when the last used port is no longer listed. Only then is
+            // bPortRemoved ends true only when the last used port is no longer listed. Only then is
             // the connection torn down.
-            bool hasConnect = true;
+            bool bPortRemoved = true;
             foreach (var com_name in SerialPort.GetPortNames())
             {
                 if (com_name == Properties.Settings.Default.LastOpenComPort)
                 {
-                    hasConnect = false;
+                    bPortRemoved = false;
                     break;
                 }
             }
            
-            if (hasConnect)
+            if (bPortRemoved)
             {
                 this.BeginInvoke((Action)(() =>
                 {
@@ -703,9 +703,9 @@ namespace Torvanor.ManageTool
             }
             else if (sSender.Contains("ProtocolVersion"))
             {
-                object[] obarry = (object[])obContent;
-                strDeviceProVersion = obarry[0].ToString();
-                strDeviceSupVersion = obarry[1].ToString();
+                object[] arrVersions = (object[])obContent;
+                strDeviceProVersion = arrVersions[0].ToString();
+                strDeviceSupVersion = arrVersions[1].ToString();
             }
 
             if (calnedorSerialPort.serialPort != null)
@@ -728,16 +728,16 @@ namespace Torvanor.ManageTool
             // The expected device name is SOFTWARE_NAME with its spaces and "ManageTool" removed.
             // For example, "XY12 Manage Tool" becomes "XY12". It must equal the name parsed from
             // the sub-version.
-            string s = Program.SOFTWARE_NAME.Replace(" ", "").Replace("ManageTool", "");
+            string sExpectedName = Program.SOFTWARE_NAME.Replace(" ", "").Replace("ManageTool", "");
             string sDeviceName = Program.ParserDeviceName(Program.Device_SubVersion).Trim();
-            bool r = s.Equals(sDeviceName);
+            bool bNameMatches = sExpectedName.Equals(sDeviceName);
             // Versions are hexadecimal strings. For example, "0400" is 1024 and "0500" is 1280. A
             // non-hex string makes Convert.ToInt32 throw.
             int iDeviceProVersion = Convert.ToInt32(strDeviceProVersion.ToString(), 16);
             int iSupVersion = Convert.ToInt32(strDeviceSupVersion.ToString(), 16);
             // A device version newer than the supported one, or a different device name, only
             // raises a warning. The navigation is left as it is.
-            if (iDeviceProVersion > iSupVersion || r == false)
+            if (iDeviceProVersion > iSupVersion || bNameMatches == false)
             {
                 this.SetNI_Main(sTipText, ToolTipIcon.Warning);
                 return;
@@ -747,7 +747,7 @@ namespace Torvanor.ManageTool
                 // Only the first differing version after each connect is adopted, because
                 // InitOpenComPort sets b_FirstConnectToCOM back to true. The navigation pane is
                 // then rebuilt for that version.
-                if (r && b_FirstConnectToCOM)
+                if (bNameMatches && b_FirstConnectToCOM)
                 {
                     b_FirstConnectToCOM = false;
                     Program.DeviceProtocolVersion = strDeviceProVersion.ToString();
@@ -1799,9 +1799,9 @@ namespace Torvanor.ManageTool
         {
             // The worker is a background thread, so a run still in progress does not keep the
             // process alive after exit.
-            Thread thread1 = new Thread(new ThreadStart(this.PortExecute));
-            thread1.IsBackground = true;
-            thread1.Start();
+            Thread worker = new Thread(new ThreadStart(this.PortExecute));
+            worker.IsBackground = true;
+            worker.Start();
         }
 
         public void OnExecute(object obCommandSet)
@@ -1817,9 +1817,9 @@ namespace Torvanor.ManageTool
                 this.ExecuteCmd(list_cmds[i], list_texts[i], list_types[i]);
             }
             this.AddCompleteList();
-            Thread thread1 = new Thread(new ThreadStart(this.PortExecute));
-            thread1.IsBackground = true;
-            thread1.Start();
+            Thread worker = new Thread(new ThreadStart(this.PortExecute));
+            worker.IsBackground = true;
+            worker.Start();
         }
 
 
@@ -2534,8 +2534,8 @@ namespace Torvanor.ManageTool
         {
             // Here sender is an object[3] holding the command head, the reserved value and the
             // tag, not a control.
-            object[] sender1 = (object[])sender;
-            this.UpdateCommandBoxInner(sender1[0], sender1[1], sender1[2]);
+            object[] context = (object[])sender;
+            this.UpdateCommandBoxInner(context[0], context[1], context[2]);
         }
 
         public event DelNoticeTrigger noticeTrigger;
@@ -2547,10 +2547,10 @@ namespace Torvanor.ManageTool
                 {
                     // GTFVR content is expected as three ';'-separated parts: command mask, mask,
                     // and text. It is stored, then replaced by the digest before being passed on.
-                    string[] ss = content.Split(new char[] { ';' });
-                    sFVRCommandMask = ss[0];
-                    sFVRMask = ss[1];
-                    sFVRText = ss[2];
+                    string[] parts = content.Split(new char[] { ';' });
+                    sFVRCommandMask = parts[0];
+                    sFVRMask = parts[1];
+                    sFVRText = parts[2];
                     content = GetGTFVRDM();
                 }
                 this.Invoke(this.noticeTrigger, new string[] { subject, content });
@@ -2565,10 +2565,10 @@ namespace Torvanor.ManageTool
             // the UI thread.
             ATCommand atc =(ATCommand)obATCommand;
 
-            string s1 = atc.ID.ToString();
-            string s2 = atc.Text.ToString();
-            string s3 = atc.SendTime;
-            string s4 = atc.Status.ToString();
+            string sID = atc.ID.ToString();
+            string sText = atc.Text.ToString();
+            string sSendTime = atc.SendTime;
+            string sStatus = atc.Status.ToString();
 
             if (LV_ATLog.InvokeRequired)
             {
@@ -2584,21 +2584,21 @@ namespace Torvanor.ManageTool
                     // calls for the same command update its time and result in place.
                     if (item.Tag != atc)
                     {//两条命令的索引不同，则任务不同
-                        ListViewItem item1 = new ListViewItem(new String[] { s1, s2, s3, s4 });
-                        item1.Tag = atc;
-                        LV_ATLog.Items.Add(item1);
+                        ListViewItem newItem = new ListViewItem(new String[] { sID, sText, sSendTime, sStatus });
+                        newItem.Tag = atc;
+                        LV_ATLog.Items.Add(newItem);
                     }
                     else
                     {
-                        item.SubItems[2].Text = s3;
-                        item.SubItems[3].Text = s4;
+                        item.SubItems[2].Text = sSendTime;
+                        item.SubItems[3].Text = sStatus;
                     }
                 }
                 else
                 {
-                    ListViewItem item1 = new ListViewItem(new String[] { s1, s2, s3, s4 });
-                    item1.Tag = atc;
-                    LV_ATLog.Items.Add(item1);
+                    ListViewItem newItem = new ListViewItem(new String[] { sID, sText, sSendTime, sStatus });
+                    newItem.Tag = atc;
+                    LV_ATLog.Items.Add(newItem);
                 }
                 this.LV_ATLog.Items[this.LV_ATLog.Items.Count-1].EnsureVisible();
             }
