@@ -85,7 +85,7 @@ namespace Torvanor.ManageTool
             // Any value that parses to 1, such as "1" or "01", leaves the LTE mode field empty.
             // The default "00" parses to 0, so LTE mode is sent. Network mode itself is always
             // sent as typed.
-            int mpi = int.Parse(_NetworkMode);
+            int networkMode = int.Parse(_NetworkMode);
             return string.Format("AT+GTBSI={0},{1},{2},{3},{4},{5},{6},{7},{8},FFFF$",
                 Program.strPassword,
                 _APN,
@@ -95,7 +95,7 @@ namespace Torvanor.ManageTool
                 "",
                 "",
                 _NetworkMode,
-                mpi == 1 ? "" : _LTEMode
+                networkMode == 1 ? "" : _LTEMode
                 );
         }
     }

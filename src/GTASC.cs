@@ -424,22 +424,22 @@ namespace Torvanor.ManageTool
         {
             try
             {
-                CommandGTASC commandIMEI_now = null;
+                CommandGTASC command = null;
                 // With nothing stored, the controls take the defaults of a new CommandGTASC.
                 if (GTASC_List[0] == null)
                 {
-                    commandIMEI_now = new CommandGTASC();
+                    command = new CommandGTASC();
                 }
                 else
                 {
-                    commandIMEI_now = GTASC_List[0];
+                    command = GTASC_List[0];
                 }
 
                 // A non-numeric field throws and stops here; controls set before it keep their new
                 // values.
-                NUD_GTASC_BrakeSpeedThreshold.Value = int.Parse(commandIMEI_now.BrakeSpeedThreshold);
-                NUD_GTASC_DeltaSpeedThreshold.Value = int.Parse(commandIMEI_now.DeltaSpeedThreshold);
-                NUD_GTASC_DeltaHeadingThreshold.Value = int.Parse(commandIMEI_now.DeltaHeadingThreshold);
+                NUD_GTASC_BrakeSpeedThreshold.Value = int.Parse(command.BrakeSpeedThreshold);
+                NUD_GTASC_DeltaSpeedThreshold.Value = int.Parse(command.DeltaSpeedThreshold);
+                NUD_GTASC_DeltaHeadingThreshold.Value = int.Parse(command.DeltaHeadingThreshold);
             }
             catch (Exception ex)
             {

@@ -58,11 +58,11 @@ namespace Torvanor.ManageTool
         {
             CommandName = LB_CommandTitle.Text;
 
-            CommandGTBTS GTBTS = new CommandGTBTS();
+            CommandGTBTS defaultCommand = new CommandGTBTS();
 
             // The mode string is used as a combo index, so it must parse as 0 or 1 to match the
             // two items added in InitializeComponent.
-            CB_GTBTS_Mode.SelectedIndex = int.Parse(GTBTS.Mode);
+            CB_GTBTS_Mode.SelectedIndex = int.Parse(defaultCommand.Mode);
 
 
 
@@ -215,19 +215,19 @@ namespace Torvanor.ManageTool
         {
             try
             {
-                CommandGTBTS GTBTS = null;
+                CommandGTBTS command = null;
                 if (GTBTS_List[0] == null)
                 {
-                    GTBTS = new CommandGTBTS();
+                    command = new CommandGTBTS();
                 }
                 else
                 {
-                    GTBTS = GTBTS_List[0];
+                    command = GTBTS_List[0];
                 }
                 // A mode that does not parse, or falls outside the combo range, throws here. The
                 // error is logged and the Bluetooth name is left unchanged.
-                CB_GTBTS_Mode.SelectedIndex = int.Parse(GTBTS.Mode);
-                TB_GTBTS_BluetoothName.Text = GTBTS.BluetoothName;
+                CB_GTBTS_Mode.SelectedIndex = int.Parse(command.Mode);
+                TB_GTBTS_BluetoothName.Text = command.BluetoothName;
 
             }
             catch (Exception ex)

@@ -38,9 +38,9 @@ namespace Torvanor.ManageTool
 		private void SetDefaultValue()
 		{
 			CommandName=LB_CommandTitle.Text;
-			CommandGTEMG text=new CommandGTEMG();
+			CommandGTEMG defaultCommand=new CommandGTEMG();
 			
-			CB_GTEMG_Mode.SelectedIndex=int.Parse(text.Mode);
+			CB_GTEMG_Mode.SelectedIndex=int.Parse(defaultCommand.Mode);
 			
 			Command_List=new string[1];
 			UpdatedCommand_List=new string[1];
@@ -146,20 +146,20 @@ namespace Torvanor.ManageTool
 		{
 			try
 			{
-				CommandGTEMG text=null;
+				CommandGTEMG command=null;
 				
 				if(GTEMG_List[0]==null)
 				{
-					text=new CommandGTEMG();
+					command=new CommandGTEMG();
 				}
 				else
 				{
-					text=GTEMG_List[0];
+					command=GTEMG_List[0];
 				}
 				
-				CB_GTEMG_Mode.SelectedIndex=int.Parse(text.Mode);
-				NUD_GTEMG_EmergencyPeriod.Value=int.Parse(text.EmergencyPeriod);
-				NUD_GTEMG_EmergencyReportInterval.Value=int.Parse(text.EmergencyReportInterval);
+				CB_GTEMG_Mode.SelectedIndex=int.Parse(command.Mode);
+				NUD_GTEMG_EmergencyPeriod.Value=int.Parse(command.EmergencyPeriod);
+				NUD_GTEMG_EmergencyReportInterval.Value=int.Parse(command.EmergencyReportInterval);
 
 				
 				

@@ -168,7 +168,7 @@ namespace Torvanor.ManageTool
             try
             {
 
-                string[] kk = null;
+                string[] fields = null;
                 if (type.Equals(Program.strConfigFile))
                 {
                     // Turning the first "=" into "," makes the text before it field 0, so the
@@ -177,16 +177,16 @@ namespace Torvanor.ManageTool
                     int index = text.IndexOf("=");
                     text = text.Remove(index, 1);
                     text = text.Insert(index, ",");
-                    kk = text.Split(',');
+                    fields = text.Split(',');
                     GTFVR_List[0] = new CommandGTFVR()
                     {
-                        ConfigurationName = kk[2],
-                        ConfigurationVersion = kk[3],
-                        CommandMask = kk[4],
-                        GEOIDMask = kk[5],
-                        StocmdIDMask = kk[6],
-                        GroupIDMask = kk[7],
-                        DigitalSignature = kk[8],
+                        ConfigurationName = fields[2],
+                        ConfigurationVersion = fields[3],
+                        CommandMask = fields[4],
+                        GEOIDMask = fields[5],
+                        StocmdIDMask = fields[6],
+                        GroupIDMask = fields[7],
+                        DigitalSignature = fields[8],
                     };
 
 

@@ -57,10 +57,10 @@ namespace Torvanor.ManageTool
         private void SetDefaultValue()
         {
             this.CommandName = LB_CommandTitle.Text;
-            CommandGTHBM a = new CommandGTHBM();
+            CommandGTHBM defaultCommand = new CommandGTHBM();
 
-            this.CB_GTHBM_Mode.SelectedIndex = int.Parse(a.Mode);
-            this.CB_GTHBM_DiscardUnknownEvent.SelectedIndex = int.Parse(a.DiscardUnknownEvent);
+            this.CB_GTHBM_Mode.SelectedIndex = int.Parse(defaultCommand.Mode);
+            this.CB_GTHBM_DiscardUnknownEvent.SelectedIndex = int.Parse(defaultCommand.DiscardUnknownEvent);
 
             // Both lists must keep GTHBM_List's length of 1, because GetCommandList indexes
             // GTHBM_List by Command_List's length.
@@ -208,32 +208,32 @@ namespace Torvanor.ManageTool
         {
             try
             {
-                CommandGTHBM a = null;
+                CommandGTHBM command = null;
                 // Before any text is parsed, the list slot is null, and the defaults of a new
                 // CommandGTHBM are shown instead.
                 if (GTHBM_List[0] == null)
                 {
-                    a = new CommandGTHBM();
+                    command = new CommandGTHBM();
                 }
                 else
                 {
-                    a = GTHBM_List[0];
+                    command = GTHBM_List[0];
                 }
-                this.CB_GTHBM_Mode.SelectedIndex = int.Parse(a.Mode);
-                this.CB_GTHBM_DiscardUnknownEvent.SelectedIndex = int.Parse(a.DiscardUnknownEvent);
+                this.CB_GTHBM_Mode.SelectedIndex = int.Parse(command.Mode);
+                this.CB_GTHBM_DiscardUnknownEvent.SelectedIndex = int.Parse(command.DiscardUnknownEvent);
 
-                this.NUD_GTHBM_HighSpeed.Value = int.Parse(a.HighSpeed);
-                this.NUD_GTHBM_Vhb.Value = int.Parse(a.Vhb);
-                this.NUD_GTHBM_Vha.Value = int.Parse(a.Vha);
-                this.NUD_GTHBM_MediumSpeed.Value = int.Parse(a.MediumSpeed);
-                this.NUD_GTHBM_Vmb.Value = int.Parse(a.Vmb);
-                this.NUD_GTHBM_Vma.Value = int.Parse(a.Vma);
-                this.NUD_GTHBM_Vlb.Value = int.Parse(a.Vlb);
-                this.NUD_GTHBM_Vla.Value = int.Parse(a.Vla);
-                this.NUD_GTHBM_CorneringAndBrakingThreshold.Value = int.Parse(a.CorneringAndBrakingThreshold);
-                this.NUD_GTHBM_CorneringAndBrakingDuration.Value = int.Parse(a.CorneringAndBrakingDuration);
-                this.NUD_GTHBM_AccelerationThreshold.Value = int.Parse(a.AccelerationThreshold);
-                this.NUD_GTHBM_AccelerationDuration.Value = int.Parse(a.AccelerationDuration);
+                this.NUD_GTHBM_HighSpeed.Value = int.Parse(command.HighSpeed);
+                this.NUD_GTHBM_Vhb.Value = int.Parse(command.Vhb);
+                this.NUD_GTHBM_Vha.Value = int.Parse(command.Vha);
+                this.NUD_GTHBM_MediumSpeed.Value = int.Parse(command.MediumSpeed);
+                this.NUD_GTHBM_Vmb.Value = int.Parse(command.Vmb);
+                this.NUD_GTHBM_Vma.Value = int.Parse(command.Vma);
+                this.NUD_GTHBM_Vlb.Value = int.Parse(command.Vlb);
+                this.NUD_GTHBM_Vla.Value = int.Parse(command.Vla);
+                this.NUD_GTHBM_CorneringAndBrakingThreshold.Value = int.Parse(command.CorneringAndBrakingThreshold);
+                this.NUD_GTHBM_CorneringAndBrakingDuration.Value = int.Parse(command.CorneringAndBrakingDuration);
+                this.NUD_GTHBM_AccelerationThreshold.Value = int.Parse(command.AccelerationThreshold);
+                this.NUD_GTHBM_AccelerationDuration.Value = int.Parse(command.AccelerationDuration);
             }
             catch(Exception ex)
             {

@@ -920,13 +920,13 @@ namespace Torvanor.ManageTool
                 // The device takes one 32-bit INF value: the expansion mask is the high four hex
                 // digits and the INF mask the low four. Example: expansion "0003" and INF "00FF"
                 // give "000300FF". When item 7 is unticked, the high half is forced to "0000".
-                string ininMask = isINF_Expansion_Exist? CLB_GTHRM_INFExpansionMask.HexValue + CLB_GTHRM_INFMask.HexValue : "0000" + CLB_GTHRM_INFMask.HexValue;
+                string infMask = isINF_Expansion_Exist? CLB_GTHRM_INFExpansionMask.HexValue + CLB_GTHRM_INFMask.HexValue : "0000" + CLB_GTHRM_INFMask.HexValue;
 
                 GTHRM_List[0] = new CommandGTHRM {
                     ACKMask = CLB_GTHRM_ACKMask.HexValue, 
                     RSPMask = CLB_GTHRM_RSPMask.HexValue, 
                     EVTMask = CLB_GTHRM_EVTMask.HexValue, 
-                    INFMask = ininMask, 
+                    INFMask = infMask, 
                     HBDMask = CLB_GTHRM_HBDMask.HexValue,
                     CRDMask = CLB_GTHRM_CRDMask.HexValue,
                     OBDMask = CLB_GTHRM_OBDMask.HexValue

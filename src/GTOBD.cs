@@ -55,29 +55,29 @@ namespace Torvanor.ManageTool
             sFuelOilType = new string[] { "0", "1", "2", "100" };
 
             //构造函数
-            CommandGTOBD cmemp = new CommandGTOBD();
+            CommandGTOBD defaultCommand = new CommandGTOBD();
 
-            CB_GTOBD_Mode.SelectedIndex = int.Parse(cmemp.Mode);
+            CB_GTOBD_Mode.SelectedIndex = int.Parse(defaultCommand.Mode);
 
             CB_GTOBD_FuelOilType.SelectedIndex = sFuelOilType.ToList().
-                IndexOf(cmemp.FuelOilType);
+                IndexOf(defaultCommand.FuelOilType);
 
             CLB_GTOBD_OBDReportMask.MaskBitSize = 32;
             // Each list item is mapped to the mask bit at the same position in RealIndex. The 21
             // items cover bits 0-17 and 20-22, and bits 18 and 19 have no item. The 32-bit size
             // replaces the designer value and takes 8 hex digits, so "3F" is padded to "0000003F".
             CLB_GTOBD_OBDReportMask.RealIndex = new int[] { 0,  1,  2,  3,  4,  5,  6,  7,  8,  9, 10, 11,12, 13, 14, 15, 16, 17,20, 21, 22 };
-            CLB_GTOBD_OBDReportMask.HexValue = cmemp.OBDReportMask.PadLeft(8, '0');
+            CLB_GTOBD_OBDReportMask.HexValue = defaultCommand.OBDReportMask.PadLeft(8, '0');
 
             // A 16-bit mask is 4 hex digits, so the padding width must change if the bit size
             // does.
             CLB_GTOBD_OBDEventMask.MaskBitSize = 16;
-            CLB_GTOBD_OBDEventMask.HexValue = cmemp.OBDEventMask.PadLeft(4, '0');
+            CLB_GTOBD_OBDEventMask.HexValue = defaultCommand.OBDEventMask.PadLeft(4, '0');
 
             CLB_GTOBD_JourneySummaryMask.MaskBitSize = 32;
             // The 11 items map to bits 0-6 and 20-23.
             CLB_GTOBD_JourneySummaryMask.RealIndex = new int[] { 0, 1,2, 3, 4, 5, 6, 20, 21, 22 ,23 };
-            CLB_GTOBD_JourneySummaryMask.HexValue = cmemp.JourneySummaryMask.PadLeft(8, '0');
+            CLB_GTOBD_JourneySummaryMask.HexValue = defaultCommand.JourneySummaryMask.PadLeft(8, '0');
 
             Command_List = new string[1];
             UpdatedCommand_List = new string[1];

@@ -40,13 +40,13 @@ namespace Torvanor.ManageTool
             // "Automatic mode" sends "3", so a new combo item needs a value here at the same
             // position.
             sMode = new string[] { "0", "3" };
-            CommandGTOWH ee = new CommandGTOWH();
-            CB_GTOWH_Mode.SelectedIndex = sMode.ToList().IndexOf(ee.Mode);
+            CommandGTOWH defaultCommand = new CommandGTOWH();
+            CB_GTOWH_Mode.SelectedIndex = sMode.ToList().IndexOf(defaultCommand.Mode);
 
             // Overrides the designer's 7 bits, and the value is padded to two hex digits, e.g. "F"
             // becomes "0F".
             CLB_GTOWH_DayOfWork.MaskBitSize = 8;
-            CLB_GTOWH_DayOfWork.HexValue = ee.DayOfWork.PadLeft(2, '0');
+            CLB_GTOWH_DayOfWork.HexValue = defaultCommand.DayOfWork.PadLeft(2, '0');
 
             // These arrays must exist before the constructor stores the first command text in
             // Command_List[0].
@@ -122,10 +122,10 @@ namespace Torvanor.ManageTool
 
         public override bool SetCommandText(string text, string type)
         {
-            string[] commtextspilt = null;
+            string[] fields = null;
             try
             {
-                commtextspilt = null;
+                fields = null;
                 // A config line has "=" after the name where command text has a comma. Swapping
                 // the first "=" makes the field indexes below the same for both. A line with no
                 // "=" throws here and returns false.
@@ -136,18 +136,18 @@ namespace Torvanor.ManageTool
                     text = text.Insert(index, ",");
                 }
 
-                commtextspilt = text.Split(',');
+                fields = text.Split(',');
 
                 // Needs at least eight fields, or this throws before GTOWH_List[0] is assigned.
                 // The old command stays and false is returned.
                 GTOWH_List[0] = new CommandGTOWH
                 {
-                    Mode = commtextspilt[2],
-                    DayOfWork = commtextspilt[3],
-                    WorkingHoursStart1 = commtextspilt[4],
-                    WorkingHoursEnd1 = commtextspilt[5],
-                    WorkingHoursStart2 = commtextspilt[6],
-                    WorkingHoursEnd2 = commtextspilt[7]
+                    Mode = fields[2],
+                    DayOfWork = fields[3],
+                    WorkingHoursStart1 = fields[4],
+                    WorkingHoursEnd1 = fields[5],
+                    WorkingHoursStart2 = fields[6],
+                    WorkingHoursEnd2 = fields[7]
                 };
                  UpdatedCommand_List[0] =Command_List[0] = GTOWH_List[0].ToString();
                 // Pushes the parsed values back into the form controls.
@@ -165,26 +165,26 @@ namespace Torvanor.ManageTool
         {
             try
             {
-                CommandGTOWH ee = null;
+                CommandGTOWH command = null;
                 if (GTOWH_List[0] == null)
                 {
-                    ee = new CommandGTOWH();
+                    command = new CommandGTOWH();
                 }
                 else
                 {
-                    ee = GTOWH_List[0];
+                    command = GTOWH_List[0];
                 }
-                int findvalBtyMode = sMode.ToList().IndexOf(ee.Mode);
+                int modeIndex = sMode.ToList().IndexOf(command.Mode);
                 int defaultMode = sMode.ToList().IndexOf(new CommandGTOWH().Mode);
                 
                 // A mode value not in sMode falls back to the default mode's index instead of
                 // clearing the selection.
-                CB_GTOWH_Mode.SelectedIndex = (findvalBtyMode == -1 ? defaultMode : findvalBtyMode);
-                CLB_GTOWH_DayOfWork.HexValue = ee.DayOfWork.PadLeft(2, '0');
-                TB_GTOWH_WorkingHoursStart1.Text = ee.WorkingHoursStart1;
-                TB_GTOWH_WorkingHoursEnd1.Text = ee.WorkingHoursEnd1;
-                TB_GTOWH_WorkingHoursStart2.Text = ee.WorkingHoursStart2;
-                TB_GTOWH_WorkingHoursEnd2.Text = ee.WorkingHoursEnd2;
+                CB_GTOWH_Mode.SelectedIndex = (modeIndex == -1 ? defaultMode : modeIndex);
+                CLB_GTOWH_DayOfWork.HexValue = command.DayOfWork.PadLeft(2, '0');
+                TB_GTOWH_WorkingHoursStart1.Text = command.WorkingHoursStart1;
+                TB_GTOWH_WorkingHoursEnd1.Text = command.WorkingHoursEnd1;
+                TB_GTOWH_WorkingHoursStart2.Text = command.WorkingHoursStart2;
+                TB_GTOWH_WorkingHoursEnd2.Text = command.WorkingHoursEnd2;
             }
             catch (Exception ex)
             {

@@ -46,16 +46,16 @@ namespace Torvanor.ManageTool
             //依Tab Page Title名稱指派 Command Name
             base.CommandName = LB_CommandTitle.Text;
          
-            CommandGTUPC Commmad = new CommandGTUPC();
+            CommandGTUPC defaultCommand = new CommandGTUPC();
 
             //載入預設設定
-            CB_GTUPC_DownloadProtocol.SelectedIndex = Int32.Parse(Commmad.DownloadProtocol);
-            CB_GTUPC_Mode.SelectedIndex = Int32.Parse(Commmad.Mode);
-            CB_GTUPC_ExtendStatusReport.SelectedIndex = Int32.Parse(Commmad.ExtendStatusReport);
+            CB_GTUPC_DownloadProtocol.SelectedIndex = Int32.Parse(defaultCommand.DownloadProtocol);
+            CB_GTUPC_Mode.SelectedIndex = Int32.Parse(defaultCommand.Mode);
+            CB_GTUPC_ExtendStatusReport.SelectedIndex = Int32.Parse(defaultCommand.ExtendStatusReport);
 
             // This overrides the designer width of 2 and is set before HexValue is assigned.
             CLB_GTUPC_UpdateStatusMask.MaskBitSize = 4;
-            CLB_GTUPC_UpdateStatusMask.HexValue = Commmad.UpdateStatusMask.PadLeft(1, '0');
+            CLB_GTUPC_UpdateStatusMask.HexValue = defaultCommand.UpdateStatusMask.PadLeft(1, '0');
 
             base.Command_List = new string[1];
             base.UpdatedCommand_List = new string[1];
