@@ -150,7 +150,7 @@ namespace Torvanor.ManageTool
             if (Program.mainForm != null)
             {
                 Program.mainForm.strPortName = port;
-                Program.mainForm.strBaudRate = baudRate;
+                Program.mainForm.iBaudRate = baudRate;
             }
 
             this.DialogResult = DialogResult.OK;

@@ -31,7 +31,7 @@ namespace Torvanor.ManageTool
         /// <summary>
         /// 波特率
         /// </summary>
-        public int strBaudRate = 115200;
+        public int iBaudRate = 115200;
         MyParser myParser = new MyParser();
         Dictionary<string, string> dicCommandList = new Dictionary<string, string>();
         
@@ -101,7 +101,7 @@ namespace Torvanor.ManageTool
         /// This counts the timed-out and failed lines in the current run. Zero at the end of a run
         /// means success.
         /// </summary>
-        private int iExecutiveCommandCounter;
+        private int iFailedCommandCounter;
         private ConnectionSetting FormCS;
         /// <summary>
         /// Text values of controls that LoadCommandForm leaves out.
@@ -302,7 +302,7 @@ namespace Torvanor.ManageTool
             this.rcvForm.Hide();
 
             strPortName = Properties.Settings.Default.LastOpenComPort;
-            strBaudRate = Properties.Settings.Default.LastOpenBaudRate;
+            iBaudRate = Properties.Settings.Default.LastOpenBaudRate;
             // The saved port and baud rate are restored before the connection dialog opens.
             bInitComplete = true;
             OpenConnectionSetting(true);
@@ -330,7 +330,7 @@ namespace Torvanor.ManageTool
                 this.rcvForm = null;
             }
             Properties.Settings.Default.LastOpenComPort = strPortName;
-            Properties.Settings.Default.LastOpenBaudRate = strBaudRate;
+            Properties.Settings.Default.LastOpenBaudRate = iBaudRate;
             Properties.Settings.Default.Save();
         }
 
@@ -966,7 +966,7 @@ namespace Torvanor.ManageTool
         {
             // Clearing also drops the row of a command still marked Executing, re-enables the read
             // and send controls, and resets numbering to the row count.
-            this.iExecutiveCommandCounter = 0;
+            this.iFailedCommandCounter = 0;
             lock (this.Queue_ATCs)
             {
                 this.Queue_ATCs.Clear();
@@ -1762,7 +1762,7 @@ namespace Torvanor.ManageTool
                     // A counter of zero means no timeout or error was recorded during the run.
                     // count > 1 picks the "All" wording. For example, a run of eight reads with no
                     // failures shows "Read All settings successfully."
-                    if (iExecutiveCommandCounter == 0)
+                    if (iFailedCommandCounter == 0)
                     {
                         new GVMessageBox(string.Format("{0} {1} settings successfully.",
                                     atLastCommand.Text.StartsWith("Read") ? "Read" : "Save", count > 1 ? "All" : ""), Program.SOFTWARE_NAME, true).ShowDialog();
@@ -1772,7 +1772,7 @@ namespace Torvanor.ManageTool
                         if (count > 1)
                         {
                             new GVMessageBox(string.Format("{0} All settings failed. there are {1} incomplete commands.\r\nFor details, please check Operation Log.",
-                                        atLastCommand.Text.StartsWith("Read") ? "Read" : "Save", iExecutiveCommandCounter), Program.SOFTWARE_NAME, false).ShowDialog();
+                                        atLastCommand.Text.StartsWith("Read") ? "Read" : "Save", iFailedCommandCounter), Program.SOFTWARE_NAME, false).ShowDialog();
                         }
                         else
                         {
@@ -1781,7 +1781,7 @@ namespace Torvanor.ManageTool
                     }
                 }
                 // The counter is cleared so the next run starts counting failures from zero.
-                iExecutiveCommandCounter = 0;
+                iFailedCommandCounter = 0;
             }
             finally
             {
@@ -1836,8 +1836,8 @@ namespace Torvanor.ManageTool
             //打开端口
             string sTipText = "Please configure COM Settings first.";
             string strPort = string.Empty;
-            // Port and baud rate come from the saved settings, not from strPortName and
-            // strBaudRate. The connection dialog therefore has to save them before a command can
+            // Port and baud rate come from the saved settings, not from the fields strPortName and
+            // iBaudRate. The connection dialog therefore has to save them before a command can
             // reach the new port.
             int iBaudRate = Properties.Settings.Default.LastOpenBaudRate;
             strPort = Properties.Settings.Default.LastOpenComPort;
@@ -1919,7 +1919,7 @@ namespace Torvanor.ManageTool
                     //确认用户没有应答
                     if (String.IsNullOrEmpty(strResult))
                     {
-                        this.iExecutiveCommandCounter++;
+                        this.iFailedCommandCounter++;
                         atcmd.Status = CommandStatus.Timeout; //command timeout
                         this.AddProsessInfo(atcmd);
                         if (deladdprosessinfo != null)
@@ -1937,13 +1937,13 @@ namespace Torvanor.ManageTool
                         {
                             if (!atmcd.ListCommand.Contains(s))
                             {//组合命令中 命令执行失败,继续执行下去
-                                this.iExecutiveCommandCounter++;
+                                this.iFailedCommandCounter++;
                                 atcmd.Status = CommandStatus.ERROR; //Failedure
                             }
                         }
                         else
                         {
-                            this.iExecutiveCommandCounter++;
+                            this.iFailedCommandCounter++;
                             atcmd.Status = CommandStatus.ERROR; //Failedure
                         }
                     }
@@ -1955,13 +1955,13 @@ namespace Torvanor.ManageTool
                         {
                             if (!atmcd.ListCommand.Contains(s))
                             {//组合命令中 命令执行失败,继续执行下去
-                                this.iExecutiveCommandCounter++;
+                                this.iFailedCommandCounter++;
                                 atcmd.Status = CommandStatus.PasswordError; //Failedure
                             }
                         }
                         else
                         {
-                            this.iExecutiveCommandCounter++;
+                            this.iFailedCommandCounter++;
                             atcmd.Status = CommandStatus.PasswordError; //PasswordError
                         }
                     }
@@ -2063,13 +2063,13 @@ namespace Torvanor.ManageTool
                             {
                                 if (!atmcd.ListCommand.Contains(s))
                                 {
-                                    this.iExecutiveCommandCounter++;
+                                    this.iFailedCommandCounter++;
                                     atcmd.Status = CommandStatus.ERROR; //失败
                                 }
                             }
                             else
                             {
-                                this.iExecutiveCommandCounter++;
+                                this.iFailedCommandCounter++;
                                 atcmd.Status = CommandStatus.ERROR; //失败
                             }
                         }

@@ -175,7 +175,7 @@ namespace ManageTool.Tests
                 app.StartDevice("--imei", "123456789012345");
                 Connect("TSB_Connection_Click", baud: "9600");
                 Assert.Equal(9600, Settings.Default.LastOpenBaudRate);
-                Assert.Equal(9600, app.Form.strBaudRate);
+                Assert.Equal(9600, app.Form.iBaudRate);
                 Assert.Equal(9600, app.Ui(() => app.Form.calnedorSerialPort.serialPort.BaudRate));
                 Assert.Equal("OK", LastRow()[3]);
                 Assert.Equal(app.Port + " is Opened, IMEI is 123456789012345, Protocol Version is 0500, APP Version is A01V02", Status());
