@@ -64,8 +64,8 @@ namespace Torvanor.ManageTool
             CLB_GTBAS_AccessoryAppendMask.HexValue =gtbas.AccessoryAppendMask.PadLeft(4, '0');
             CB_GTBAS_Mode.SelectedIndex = 0;
             CB_GTBAS_RelayEventNotification.SelectedIndex = 0;
-            Command_List = new string[10];
-            UpdatedCommand_List = new string[10];
+            Command_List = new string[GTBAS_List.Length];
+            UpdatedCommand_List = new string[GTBAS_List.Length];
         }
 
         /// <summary>
@@ -273,7 +273,7 @@ namespace Torvanor.ManageTool
                 else
                 {
                     name_value = text.Split(',');
-                    for (int i = 0; i < 10; i++)
+                    for (int i = 0; i < GTBAS_List.Length; i++)
                     {
                         // A device reply carries all ten slots back to back, 21 comma fields per
                         // slot after two leading fields. Slot i starts at field 2 + i*21, so slot

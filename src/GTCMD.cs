@@ -69,8 +69,8 @@ namespace Torvanor.ManageTool
 			NUD_GTCMD_StoredCMDID.Value = int.Parse(tmp.StoredCMDID);
 			TB_GTCMD_CommandString.Text = tmp.CommandString;
 
-			Command_List = new string[32];
-			UpdatedCommand_List = new string[32];
+			Command_List = new string[GTCMD_List.Length];
+			UpdatedCommand_List = new string[GTCMD_List.Length];
 		}
 
 		public override void CommandTextChanged(Object sender, EventArgs e)

@@ -54,8 +54,8 @@ namespace Torvanor.ManageTool
              this.CB_GTGEO_StateMode.SelectedIndex = Int32.Parse(command.StateMode);
 
              // Five slots, one for each GEO ID item from 0 to 4.
-             Command_List = new string[5];
-            UpdatedCommand_List = new string[5];
+             Command_List = new string[GTGEO_List.Length];
+            UpdatedCommand_List = new string[GTGEO_List.Length];
         }
 
         public override void CommandTextChanged(object sender, EventArgs e)
@@ -166,7 +166,7 @@ namespace Torvanor.ManageTool
                         // state mode at index 42. The last zone needs index 70, so a reply with
                         // fewer than 71 fields throws, and zones already parsed stay stored.
                         arrTemp = text.Split(',');
-                        for (int i = 0; i < 5; i++)
+                        for (int i = 0; i < GTGEO_List.Length; i++)
                         {
                             GTGEO_List[Int32.Parse(arrTemp[2 + i * 14])] = new CommandGTGEO
                             {

@@ -63,8 +63,8 @@ namespace Torvanor.ManageTool
             CLB_GTOSM_OSMReportMask.HexValue = gtosmCommand.OSMReportMask.PadLeft(8, '0');
             
             // Nine entries, one per ID, matching GTOSM_List.
-            Command_List = new string[9];
-            UpdatedCommand_List = new string[9];
+            Command_List = new string[GTOSM_List.Length];
+            UpdatedCommand_List = new string[GTOSM_List.Length];
         }
         public override void CommandTextChanged(object sender, EventArgs e)
         {
@@ -200,7 +200,7 @@ namespace Torvanor.ManageTool
                 // Each record takes 13 fields, and its ID is at 2 + 13·i. For example, record 1
                 // has its ID at field 15 and its send interval at field 20. A short reply throws
                 // partway, and the slots parsed so far keep their new values.
-                for (int i = 0; i < 9; i++)
+                for (int i = 0; i < GTOSM_List.Length; i++)
                 {
                     GTOSM_List[int.Parse(paraList[2 + i * 13])] = new CommandGTOSM()
                     {

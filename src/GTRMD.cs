@@ -25,16 +25,13 @@ namespace Torvanor.ManageTool
             this.LoadToolTips();
             this.BindEvent();
 
-            Windows.Forms.CollapsableGroup cg = CG_HomeOperatorList;
             // The box counts 10, 100 and 20 must equal the Maximum of the matching start and end
             // controls. Boxes are numbered from 1.
-            CreateTextBox(cg, "GTRMD", "HomeOperatorList", "Operator", 6, 10, 5, 20, 60, 20, 10);
+            CreateTextBox(CG_HomeOperatorList, "GTRMD", "HomeOperatorList", "Operator", 6, 10, 5, 20, 60, 20, 10);
 
-            Windows.Forms.CollapsableGroup rcg = CG_RoamingOperatorList;
-            CreateTextBox(rcg, "GTRMD", "RoamingOperatorList", "Operator", 6, 100, 5, 20, 60, 20, 10);
+            CreateTextBox(CG_RoamingOperatorList, "GTRMD", "RoamingOperatorList", "Operator", 6, 100, 5, 20, 60, 20, 10);
 
-            Windows.Forms.CollapsableGroup bcg = CG_BlackOperatorList;
-            CreateTextBox(bcg, "GTRMD", "BlackOperatorList", "Operator", 6, 20, 5, 20, 60, 20, 10);
+            CreateTextBox(CG_BlackOperatorList, "GTRMD", "BlackOperatorList", "Operator", 6, 20, 5, 20, 60, 20, 10);
 
             this.Load += this.MainForm_Load;
             // Runs only after the boxes exist, because building the text looks up each box by

@@ -62,8 +62,8 @@ namespace Torvanor.ManageTool
 			CLB_GTUDF_InpeoMask.MaskBitSize = 20;
 			CLB_GTUDF_OutpeoMask.MaskBitSize = 20;
 
-			Command_List = new string[32];
-			UpdatedCommand_List = new string[32];
+			Command_List = new string[GTUDF_List.Length];
+			UpdatedCommand_List = new string[GTUDF_List.Length];
 		}
 
 		public override void CommandTextChanged(Object sender, EventArgs e)
