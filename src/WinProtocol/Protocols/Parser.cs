@@ -449,7 +449,7 @@ namespace WinProtocol.Protocols
 
         // The date is ddmmyy: "230394" is day 23, month 3, year 94.
         int n = (int)ParseNmeaDouble(strFieldDate);
-        int yy1 = n % 100;
+        int year2 = n % 100;
         n /= 100;
         int mm = n % 100;
         n /= 100;
@@ -461,19 +461,19 @@ namespace WinProtocol.Protocols
         t = (int)f;
         int ss = t % 100;
         t /= 100;
-        int mm1 = t % 100;
+        int minute = t % 100;
         t /= 100;
         int hh = t % 100;
 
         // The fraction left after removing hhmmss becomes rounded milliseconds: "123519.5" gives
         // 500.
-        double fFrac = f - hh * 10000d - mm1 * 100d - ss;
+        double fFrac = f - hh * 10000d - minute * 100d - ss;
         int ms = (int)(fFrac * 1000 + 0.5);
 
         // Two-digit years 80-99 map to 19xx, all others to 20xx.
-        int yy = (yy1 >= 80) ? (yy1 + 1900) : (yy1 + 2000);
+        int yy = (year2 >= 80) ? (year2 + 1900) : (year2 + 2000);
 
-        DateTime dtUtc = new DateTime(yy, mm, dd, hh, mm1, ss, ms, DateTimeKind.Utc);
+        DateTime dtUtc = new DateTime(yy, mm, dd, hh, minute, ss, ms, DateTimeKind.Utc);
 
         retVal = dtUtc;
       }

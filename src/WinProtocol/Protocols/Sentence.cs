@@ -78,19 +78,19 @@ namespace WinProtocol.Protocols
         /// </summary>
         public override bool Equals(object obj)
         {
-            Sentence o = null;
-            bool b = false;
+            Sentence other = null;
+            bool equal = false;
 
             try
             {
-                o = (Sentence)obj;
-                b = this.ToString().Equals(o.ToString());
+                other = (Sentence)obj;
+                equal = this.ToString().Equals(other.ToString());
             }
             catch (Exception)
             {
             }
 
-            return b;
+            return equal;
         }
 
         public int FindField(string strSearch)
