@@ -758,15 +758,15 @@ namespace Torvanor.ManageTool
         }
 
         public delegate void delegateUpdateStatus(object status, object parm, object parm2);
-        private void UpdateCommandBox(string cmdHead, object reserved, object nouse)
+        private void UpdateCommandBox(string cmdHead, object reserved, object tag)
         {
             delegateUpdateStatus delegateUpdateStatus = new delegateUpdateStatus(UpdateCommandBoxInner);
-            this.Invoke(delegateUpdateStatus, new object[] { cmdHead, reserved, nouse });
+            this.Invoke(delegateUpdateStatus, new object[] { cmdHead, reserved, tag });
         }
-        private void UpdateReadData(string cmdHead,string bodys,object nouse)
+        private void UpdateReadData(string cmdHead,string bodys,object tag)
         {
             delegateUpdateStatus delegateUpdateStatus = new delegateUpdateStatus(UpdateReadDataInner);
-            this.Invoke(delegateUpdateStatus, new object[] { cmdHead, bodys,nouse});
+            this.Invoke(delegateUpdateStatus, new object[] { cmdHead, bodys,tag});
         }
         /// <summary>
         /// 执行命令
@@ -1245,11 +1245,11 @@ namespace Torvanor.ManageTool
 
 
         #region 界面刷新
-        private void UpdateAllCommandBox(string nouse)
+        private void UpdateAllCommandBox(string tag)
         {
             foreach (string cmdtext in dictFormUCcommand.Keys)
             {
-                UpdateCommandBox(cmdtext, null, nouse);
+                UpdateCommandBox(cmdtext, null, tag);
             }
             UpdateCommandBox(TC_MainLayout.SelectedTab.Text, null,"");
         }
@@ -1260,8 +1260,8 @@ namespace Torvanor.ManageTool
         /// </summary>
         /// <param name="cmdHead">命令头</param>
         /// <param name="reserved">保留参数</param>
-        /// <param name="nouse">READ、READALL、EVENT或空</param>
-        public void UpdateCommandBoxInner(object cmdHead, object reserved, object nouse)
+        /// <param name="tag">READ、READALL、EVENT或空</param>
+        public void UpdateCommandBoxInner(object cmdHead, object reserved, object tag)
         {
             // "Welcome" has no entry in dictFormUCcommand. Any other head must be a key there, or
             // the lookup throws.
@@ -1270,7 +1270,7 @@ namespace Torvanor.ManageTool
             {
                 return;
             }
-            bool b = nouse.ToString() == "READ" || nouse.ToString() == "READALL" || nouse.ToString() == "EVENT";
+            bool b = tag.ToString() == "READ" || tag.ToString() == "READALL" || tag.ToString() == "EVENT";
 
             // The box shows the text of whichever page is passed in, not necessarily the selected
             // one. Callers that refresh other pages end by refreshing the selected tab.
@@ -1281,7 +1281,7 @@ namespace Torvanor.ManageTool
             {
                 dicCommandList[sCmdHead] = dictFormUCcommand[sCmdHead].Command_Text;
             }
-            if (b && nouse.ToString() == "READALL")
+            if (b && tag.ToString() == "READALL")
             {
                 TSSB_ExecuteAll.Enabled = true;
             }
@@ -1290,7 +1290,7 @@ namespace Torvanor.ManageTool
         /// <summary>
         /// 解析读取信息
         /// </summary>
-        private void UpdateReadDataInner(object cmdHead, object bodys, object nouse)
+        private void UpdateReadDataInner(object cmdHead, object bodys, object tag)
         {
             string sCmdHead = cmdHead as string;
             if (sCmdHead == "Welcome")
@@ -1300,7 +1300,7 @@ namespace Torvanor.ManageTool
 
             string sContent = bodys as string;
 
-            ATCommand atcmd = nouse as ATCommand;
+            ATCommand atcmd = tag as ATCommand;
 
             try
             {
