@@ -129,6 +129,18 @@ namespace ManageTool.Tests
             Form.EndInvoke(r);
         }
 
+        /// <summary>
+        /// Waits until the main window is the active form: keys pressed with xdotool go to the
+        /// active window, and Ctrl+L is registered only while the main window is active.
+        /// </summary>
+        public void WaitActive()
+        {
+            for (int i = 0; i < 50 && !Ui(() => System.Windows.Forms.Form.ActiveForm == Form); i++)
+            {
+                Thread.Sleep(100);
+            }
+        }
+
         /// <summary>Waits until every queued command has run and the UI has caught up.</summary>
         public void WaitIdle()
         {

@@ -401,6 +401,7 @@ namespace ManageTool.Tests
                 }
 
                 // Ctrl+L, registered when the main window is activated, shows the view.
+                app.WaitActive();
                 AppFixture.Press("ctrl+l");
                 Assert.True(WaitForRawView(true), "Ctrl+L did not show the raw COM view");
                 app.Ui(() =>
@@ -440,6 +441,7 @@ namespace ManageTool.Tests
                 // Closing hides the view; Ctrl+L shows it again.
                 app.Ui(() => app.Form.rcvForm.Close());
                 Assert.True(WaitForRawView(false));
+                app.WaitActive();
                 AppFixture.Press("ctrl+l");
                 Assert.True(WaitForRawView(true), "Ctrl+L did not show the raw COM view again");
             }

@@ -81,6 +81,7 @@ namespace ManageTool.Tests
                     box.Value = 12;
                     box.Select();
                 });
+                app.WaitActive();
                 AppFixture.Press("ctrl+a", "7");
                 app.Ui(() => ((Button)AppFixture.Field(app.Form, "btnExecuteCmd")).Select());
                 app.WaitIdle();
